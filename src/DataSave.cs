@@ -1,0 +1,7 @@
+using UnityEngine;
+using SA.Pattern;
+
+
+public class DataSave : Singleton<DataSave> {
+
+}

@@ -1,0 +1,13 @@
+using SA.Pattern;
+using System.Collections.Generic;
+
+public class JInGameXML : Singleton<JInGameXML>
+{
+	public List<DialogTable> loadData(string fileName)
+	{
+		// Files are looked up under DataXML/, so "Stats" becomes "DataXML/Stats".
+		string path = "DataXML/" + fileName;
+		List<DialogTable> result = XmlParser.Read<DialogTable>(path, false, false, false);
+		return result;
+	}
+}
