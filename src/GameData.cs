@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using SA.Pattern;
-using SimpleJSON;
 
 /// <summary>
 /// Numbers are stored as strings and parsed on every read. A value that is not a valid number

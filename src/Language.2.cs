@@ -7,7 +7,7 @@ using UnityEngine;
 /// French, 6 German, 7 Spanish. A new language must be added as a new entry at the same index in
 /// every table, or lookups for it go out of range.
 /// </summary>
-public class Language : MonoBehaviour {
+public partial class Language : MonoBehaviour {
 
 
 	/// <summary>

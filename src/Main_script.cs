@@ -962,7 +962,7 @@ public class Main_script : BCScene
 	/// _buy is true, which also saves to the server. The return value is true whenever the balance
 	/// is enough.
 	/// </summary>
-	public bool BuyCallBack(long _Gold, bool _jewelBuy, bool _buy = false)
+	public bool BuyCallBack(long _Gold, bool _jewelBuy = false, bool _buy = false)
 	{
 		long num = 0L;
 		if (_jewelBuy)
@@ -1844,6 +1844,34 @@ public class Main_script : BCScene
 	}
 
 	/// <summary>
+	/// Seconds one work takes, by reinforce level 2 (work speed); workers in the game scene work on
+	/// the same interval.
+	/// </summary>
+	public static int[] WORK_TIME = new int[]
+	{
+		13,
+		13,
+		12,
+		12,
+		12,
+		11,
+		11,
+		11,
+		10,
+		10,
+		10,
+		9,
+		9,
+		9,
+		8,
+		8,
+		8,
+		7,
+		7,
+		7
+	};
+
+	/// <summary>
 	/// Offline gold. Elapsed seconds are divided by the interval for reinforce level 2, which is 1
 	/// s shorter when equipment 4 is owned. The result is multiplied by the worker count (reinforce
 	/// 6 level + 1 + reinforce 7) and by the boosted tap gold. For example, 120 s at interval 12
@@ -1853,29 +1881,7 @@ public class Main_script : BCScene
 	public void RestGold()
 	{
 		long num = this.oneGold_Plus();
-		int[] array = new int[]
-		{
-			13,
-			13,
-			12,
-			12,
-			12,
-			11,
-			11,
-			11,
-			10,
-			10,
-			10,
-			9,
-			9,
-			9,
-			8,
-			8,
-			8,
-			7,
-			7,
-			7
-		};
+		int[] array = Main_script.WORK_TIME;
 		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, "4");
 		bool equipment_buy = Singleton<GameDataLoad>.Instance.gameData.equipment_buy[var];
 		string var2 = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "2");

@@ -418,6 +418,29 @@ public static string STUDY_POINT_SUM = "study_point_sum";
         return value;
     }
 
+    /// <summary>
+    /// One-argument forms read a missing or rejected entry as the type's empty value.
+    /// </summary>
+    public static int GetInt(string key)
+    {
+        return GetInt(key, 0);
+    }
+
+    public static long GetLong(string key)
+    {
+        return GetLong(key, 0);
+    }
+
+    public static string GetString(string key)
+    {
+        return GetString(key, string.Empty);
+    }
+
+    public static bool GetBool(string key)
+    {
+        return GetBool(key, false);
+    }
+
     public static bool GetBool(string key, bool defaultValue)
     {
         string value = GetSecurityValue(key);
