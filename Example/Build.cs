@@ -59,7 +59,8 @@ namespace Example
 
 		/// <summary>
 		/// Fills the script's unset public fields from the children that bear their names, making
-		/// the child (with the needed component) where none exists. Arrays are left to the caller.
+		/// the child (with the needed widget) where none exists. Arrays and the game's own scripts
+		/// are left to the caller.
 		/// </summary>
 		public static T Wire<T>(T script, GameObject root = null) where T : Component
 		{
@@ -69,7 +70,7 @@ namespace Example
 				{
 					if (f.GetValue(script) is UnityEngine.Object o && o != null) continue;
 					if (f.FieldType == typeof(GameObject)) f.SetValue(script, Find(root, f.Name) ?? Go(f.Name, root));
-					else if (typeof(Component).IsAssignableFrom(f.FieldType) && !f.FieldType.IsAbstract)
+					else if (typeof(Component).IsAssignableFrom(f.FieldType) && f.FieldType.Assembly != typeof(Main_script).Assembly)
 					{
 						GameObject go = Find(root, f.Name) ?? Go(f.Name, root);
 						f.SetValue(script, go.GetComponent(f.FieldType) ?? go.AddComponent(f.FieldType));

@@ -44,6 +44,7 @@ namespace Example
 		public static string Tap(string name)
 		{
 			UIButton button = Find<UIButton>(name);
+			if (button != null && button.GetComponent<Scenes.Cover>()?.by.activeInHierarchy == true) return null;
 			if (button != null) { Player.Run(button.OnClick); return null; }
 			UnityEngine.UI.Button ui = Find<UnityEngine.UI.Button>(name);
 			if (ui != null) { Player.Run(ui.onClick.Invoke); return null; }

@@ -177,6 +177,12 @@ namespace Example
 			return go;
 		}
 
+		/// <summary>A sprite drawn over a button takes its taps while it shows, as NGUI's touch does.</summary>
+		public class Cover : MonoBehaviour
+		{
+			public GameObject by;
+		}
+
 		/// <summary>The end popup's cancel asks the library again, which closes it.</summary>
 		public class Closer : MonoBehaviour
 		{
@@ -308,6 +314,7 @@ namespace Example
 			popup.sp_lock = Enumerable.Range(0, 7).Select(i => Go("sp_lock" + i, popup.mGrid_list, false)).ToArray();
 			for (int i = 0; i < 7; i++)
 			{
+				popup.btn_sel[i].AddComponent<Cover>().by = popup.sp_lock[i];
 				Add<UILabel>("Label_name", popup.btn_sel[i]);
 				Add<UISprite>("sp_icon_box", popup.btn_sel[i]);
 				Add<UILabel>("Label_name", popup.sp_lock[i]);
@@ -329,7 +336,7 @@ namespace Example
 			shop.Grid_tap_btn = Go("Grid_tap_btn", go);
 			foreach (string b in new[] { "btn_premium", "btn_Helper", "btn_Item", "btn_Jewel" }) Button(b, shop.Grid_tap_btn, shop, "onClick_button_tap");
 			Button("btn_x", go, shop, "onClick_button_tap");
-			shop.Label_tap_name = Many<UILabel>(shop.Grid_tap_btn, "Label_tap_name", 4);
+			shop.Label_tap_name = Many<UILabel>(go, "Label_tap_name", 4);
 			GameObject pages = shop.sp_bg = Go("shop_script", go);
 
 			var premium = Add<Premium_script>("Premium_script", pages);

@@ -32,7 +32,7 @@ public class Coupon_popup : BCLayer
 			string tmp = Label_coupon.text;
 			// Input that still holds the localized placeholder text, or is empty, is ignored and
 			// the popup stays open.
-			if (tmp.Contains("쿠폰") || tmp.Length == 0)
+			if (tmp.Contains("쿠폰") || tmp == Language.COUPON_MENT[Strings.LANGUAGE_TYPE, 0] || tmp.Length == 0)
 				return ;
 			// Any other button closes the popup without redeeming anything.
 			SA.Pattern.Singleton<jCouponQuizManager>.Instance.couponEnter(tmp);

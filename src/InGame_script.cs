@@ -451,7 +451,8 @@ public class InGame_script : BCScene
 
 	/// <summary>
 	/// Promotion: the class rises one step, the safe's cap, the names and the music follow, and the
-	/// class-up achievement is checked. Gold is held back while the promotion plays.
+	/// class-up achievement is checked. Gold is held back while the promotion plays. A player not
+	/// yet asked is then asked for a review.
 	/// </summary>
 	public void classeLevelUp()
 	{
@@ -471,6 +472,7 @@ public class InGame_script : BCScene
 		Main_script.Instance.adbrixStats("level", StringBuilderManager.Instance.onStringBuilder(Language.CLASS_NAME[0, classe], "_승급"));
 		Main_script.Instance.AdjustEvent("클래스", classe - 1);
 		Singleton<GameDataLoad>.Instance.DataSeverSave(false);
+		Main_script.Instance.ReviewPopup();
 		base.StartCoroutine(this.PromotionEnd());
 	}
 

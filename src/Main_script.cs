@@ -112,6 +112,7 @@ public class Main_script : BCScene
 		Singleton<BecomeInappManager>.Instance.Init();
 		// Game data has to be loaded before BuffTime_reset and TimerStart read Prefs and gameData.
 		Singleton<GameDataLoad>.Instance.DataLoad();
+		Singleton<Achievement_script>.Instance.AchievementDataSetting();
 		base.StartCoroutine(this.TimerStart());
 		this.BuffTime_reset();
 		// A stored ad-view index above 10 is treated as out of range and reset to 0.

@@ -26,6 +26,14 @@ public class TimeEventManager : SA.Pattern.Singleton<TimeEventManager> {
 
 	private Dictionary<string, int> confirmTryDict = new Dictionary<string, int>();
 
+	/// <summary>
+	/// Once the user id is known, the events held for this user are checked.
+	/// </summary>
+	IEnumerator Start() {
+		yield return StartCoroutine(getBecomeUserID());
+		CheckEvent();
+	}
+
 	public IEnumerator getBecomeUserID() {
         if (PlayerPrefs.HasKey(BecomeUserIDKey)) {
             Instance.userID = PlayerPrefs.GetString(BecomeUserIDKey);

@@ -55,6 +55,7 @@ namespace GoogleMobileAds.Api
 		bool loaded;
 		public event EventHandler<EventArgs> OnAdClosed;
 		public bool IsShowing { get; private set; }
+		public static int Shows { get; private set; }
 		public InterstitialAd(string adUnitId) { }
 		public void LoadAd(AdRequest request)
 		{
@@ -66,6 +67,7 @@ namespace GoogleMobileAds.Api
 			if (!loaded) return;
 			loaded = false;
 			IsShowing = true;
+			Shows++;
 			Debug.Log("AdMob interstitial shown");
 			Player.Later(() => { IsShowing = false; OnAdClosed?.Invoke(this, EventArgs.Empty); }, 1f);
 		}
