@@ -34,7 +34,7 @@ public static class Play
 	public static string Data { get; private set; }
 
 	/// <summary>A fresh install (or the given data folder) started to the title screen.</summary>
-	public static void Boot(string data = null, bool permission = true, bool serverUp = true, string lang = "en", Action setup = null)
+	public static void Boot(string data = null, bool permission = true, bool serverUp = true, string lang = "en", Action setup = null, string scene = Scenes.Main)
 	{
 		Data = data ?? Path.Combine(Path.GetTempPath(), "tier-" + Guid.NewGuid().ToString("N"));
 		Environment.SetEnvironmentVariable("http_proxy", serverUp ? server : "http://127.0.0.1:9");
@@ -45,8 +45,8 @@ public static class Play
 		Player.Reset(Data);
 		if (permission) PlayerPrefs.SetInt("BecomeAdPlugin_permission", 1);
 		setup?.Invoke();
-		Host.Start(Data);
-		if (permission) Until(() => Scene == "IntroScene");
+		Host.Start(Data, scene);
+		if (permission && scene == Scenes.Main) Until(() => Scene == "IntroScene");
 	}
 
 	public static string Scene => UnityEngine.Object.FindObjectOfType<BCSceneManager>()?.SceneName();

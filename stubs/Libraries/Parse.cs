@@ -70,7 +70,7 @@ namespace Parse
 		{
 			switch (e.ValueKind)
 			{
-				case JsonValueKind.Number: return e.TryGetInt64(out long l) ? l : e.GetDouble();
+				case JsonValueKind.Number: return e.TryGetInt64(out long l) ? (object)l : e.GetDouble();
 				case JsonValueKind.String: return e.GetString();
 				case JsonValueKind.True: return true;
 				case JsonValueKind.False: return false;
