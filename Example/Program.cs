@@ -80,10 +80,11 @@ namespace Example
 			List<GameObject> active = Active().ToList();
 			s.AppendLine("popups: " + string.Join(", ", active.Where(g => g.transform.parent != null && (g.transform.parent.name == "sp_bg" && g.transform.parent.parent?.name == "ob_popup" || g.transform.parent.name == "ob_shop")).Select(g => g.name)));
 			s.AppendLine("buttons: " + string.Join(", ", active.Where(g => g.GetComponent<UIButton>() is UIButton b && b.enabled || g.GetComponent<UnityEngine.UI.Button>() != null).Select(g => g.name).Distinct().Concat(GUILayout.Buttons)));
-			foreach (GameObject g in active)
+			var labels = active.Select(g => (g, text: g.GetComponent<UILabel>()?.text ?? g.GetComponent<UnityEngine.UI.Text>()?.text)).Where(l => !string.IsNullOrEmpty(l.text)).ToList();
+			foreach (var (g, text) in labels)
 			{
-				if (g.GetComponent<UILabel>() is UILabel l && l.text.Length > 0) s.AppendLine("  " + g.name + ": " + Plain(l.text));
-				if (g.GetComponent<UnityEngine.UI.Text>() is UnityEngine.UI.Text t && t.text.Length > 0) s.AppendLine("  " + g.name + ": " + Plain(t.text));
+				bool twin = labels.Count(l => l.g.name == g.name) > 1 && g.transform.parent != null;
+				s.AppendLine("  " + (twin ? g.transform.parent.name + "/" : "") + g.name + ": " + Plain(text));
 			}
 			return s.ToString();
 		}

@@ -82,6 +82,8 @@ namespace Example
 			main.mParticleClasseUpGauge = Add<ParticleSystem>("mParticleClasseUpGauge", firstBar, false);
 			main.sp_tiwtter_shar = Sprites("twitter_share_", 8);
 			main.ob_acess = Go("ob_acess", root, false);
+			foreach (string label in new[] { "Label_bluff", "Label_gold", "Label_jewel", "Label_user_Level", "Label_class_up" }) Add<UILabel>(label, firstBar);
+			foreach (string mark in new[] { "property_N", "study_N", "shop_N" }) Go(mark, bottom, false);
 			Wire(main, root);
 
 			GameObject managers = Go("Managers");

@@ -123,6 +123,10 @@ public class GameJobsTests
 		Assert.True(Shown("prefab_jewel_lack_popup(Clone)"));
 		Tap("btn_iden", 1.5f);
 		Assert.Equal(10, Save.jewel);
+		Tap("btn_reinforce2");
+		Tap("btn_iden");
+		Assert.Equal(5, Save.jewel);
+		Assert.Equal(1, Level(Prefs.REINFORCE_LEVEL, 2));
 		NoErrors();
 	}
 
