@@ -98,8 +98,6 @@ namespace Parse
 			return (T)Convert.ChangeType(v, typeof(T));
 		}
 
-		public bool ContainsKey(string key) => fields.ContainsKey(key);
-
 		public Task SaveAsync()
 		{
 			ObjectId = Store.Save(ClassName, ObjectId, fields);

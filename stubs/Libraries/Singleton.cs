@@ -22,6 +22,5 @@ namespace SA.Pattern
 		}
 
 		public static T instance => Instance;
-		public static bool HasInstance => cached != null;
 	}
 }

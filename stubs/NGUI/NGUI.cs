@@ -59,7 +59,6 @@ public class UIRect : MonoBehaviour
 public class UIWidget : UIRect
 {
 	public Color color = Color.white;
-	public int depth;
 	public void MakePixelPerfect() { }
 }
 
@@ -159,13 +158,11 @@ public class UIGrid : MonoBehaviour
 
 public abstract class UITweener : MonoBehaviour
 {
-	public enum Style { Once, Loop, PingPong }
+	public enum Style { Once, PingPong }
 	public Style style = Style.Once;
 	public float delay;
 	public float duration = 1f;
 	float elapsed;
-
-	public float tweenFactor { get; private set; }
 
 	/// <summary>Gets or adds the tween and restarts it; a zero duration jumps to the end at once.</summary>
 	protected static T Begin<T>(GameObject go, float duration, Action<T> setFromTo) where T : UITweener
@@ -177,7 +174,7 @@ public abstract class UITweener : MonoBehaviour
 		tween.elapsed = 0f;
 		setFromTo(tween);
 		tween.enabled = duration > 0f;
-		if (duration <= 0f) tween.Sample(1f);
+		if (duration <= 0f) tween.OnUpdate(1f);
 		return tween;
 	}
 
@@ -188,18 +185,11 @@ public abstract class UITweener : MonoBehaviour
 		float f = duration <= 0f ? 1f : (elapsed - delay) / duration;
 		if (style == Style.Once && f >= 1f)
 		{
-			Sample(1f);
+			OnUpdate(1f);
 			enabled = false;
 			return;
 		}
-		if (style == Style.Loop) f %= 1f;
 		if (style == Style.PingPong) { f %= 2f; if (f > 1f) f = 2f - f; }
-		Sample(f);
-	}
-
-	void Sample(float f)
-	{
-		tweenFactor = f;
 		OnUpdate(f);
 	}
 

@@ -58,7 +58,6 @@ public class SPTwitter
 	public event Action<TWResult> OnAuthCompleteAction;
 	public event Action<TWResult> OnPostingCompleteAction;
 	public string UserId { get; private set; }
-	public string LastPost { get; private set; }
 
 	public void Init() => Player.Later(() => OnTwitterInitedAction?.Invoke(new TWResult(true)));
 
@@ -70,7 +69,6 @@ public class SPTwitter
 
 	public void Post(string status, Texture2D texture = null) => Player.Later(() =>
 	{
-		LastPost = status;
 		OnPostingCompleteAction?.Invoke(new TWResult(UserId != null));
 	});
 }

@@ -260,7 +260,6 @@ namespace UnityEngine
 		{
 			var g = new GameObject(src.name, src.transform is RectTransform ? new[] { typeof(RectTransform) } : Type.EmptyTypes);
 			g.active = src.active;
-			g.tag = src.tag;
 			map[src] = g;
 			map[src.transform] = g.transform;
 			if (parent != null) { g.transform.parentT = parent; parent.children.Add(g.transform); g.scene = parent.go.scene; }
@@ -340,7 +339,6 @@ namespace UnityEngine
 				object current = top.Current;
 				switch (current)
 				{
-					case CustomYieldInstruction y: c.waitFor = y; return;
 					case IEnumerator nested: c.stack.Push(nested); continue;
 					case WaitForSeconds w: c.waitFor = Time.time + w.seconds; return;
 					case WaitForEndOfFrame _: c.waitFor = endOfFrame; return;
@@ -365,7 +363,6 @@ namespace UnityEngine
 						WWW www => www.isDone,
 						AsyncOperation op => op.isDone,
 						Coroutine other => other.done,
-						CustomYieldInstruction y => !y.keepWaiting,
 						_ => w != endOfFrame,
 					};
 				if (ready) Advance(c);

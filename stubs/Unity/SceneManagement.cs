@@ -19,7 +19,6 @@ namespace UnityEngine.SceneManagement
 		public string path => "Assets/Scenes/" + name + ".unity";
 		public bool isLoaded { get { int h = handle; return SceneManager.loaded.Any(s => s.handle == h); } }
 		internal bool IsLive => handle > 0 && isLoaded;
-		public bool IsValid() => handle > 0;
 		public GameObject[] GetRootGameObjects() { int h = handle; return Player.Roots().Where(g => g.scene.handle == h).ToArray(); }
 		public override bool Equals(object o) => o is Scene s && s.handle == handle;
 		public override int GetHashCode() => handle;
@@ -55,8 +54,6 @@ namespace UnityEngine.SceneManagement
 			if (!active.isLoaded) active = loaded.Count > 0 ? loaded[0] : Load("Untitled", LoadSceneMode.Additive, false);
 			return active;
 		}
-
-		public static bool SetActiveScene(Scene scene) { active = scene; return true; }
 
 		public static void LoadScene(string sceneName, LoadSceneMode mode = LoadSceneMode.Single) => LoadSceneAsync(sceneName, mode);
 
@@ -120,6 +117,5 @@ namespace UnityEngine
 	public class AsyncOperation : YieldInstruction
 	{
 		public bool isDone { get; internal set; }
-		public float progress => isDone ? 1f : 0f;
 	}
 }

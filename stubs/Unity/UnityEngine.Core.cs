@@ -16,7 +16,6 @@ namespace UnityEngine
 	{
 		public float x, y;
 		public Vector2(float x, float y) { this.x = x; this.y = y; }
-		public static Vector2 zero => new Vector2(0, 0);
 		public static implicit operator Vector3(Vector2 v) => new Vector3(v.x, v.y, 0);
 		public static implicit operator Vector2(Vector3 v) => new Vector2(v.x, v.y);
 		public override string ToString() => $"({x:0.0}, {y:0.0})";
@@ -35,7 +34,6 @@ namespace UnityEngine
 		public static bool operator !=(Vector3 a, Vector3 b) => !(a == b);
 		public override bool Equals(object o) => o is Vector3 v && v == this;
 		public override int GetHashCode() => (x, y, z).GetHashCode();
-		public static Vector3 Lerp(Vector3 a, Vector3 b, float t) => a + (b - a) * Mathf.Clamp01(t);
 		public static Vector3 LerpUnclamped(Vector3 a, Vector3 b, float t) => a + (b - a) * t;
 		public override string ToString() => $"({x:0.0}, {y:0.0}, {z:0.0})";
 	}
@@ -62,7 +60,6 @@ namespace UnityEngine
 		public Color(float r, float g, float b, float a = 1f) { this.r = r; this.g = g; this.b = b; this.a = a; }
 		public static Color white => new Color(1, 1, 1, 1);
 		public static Color black => new Color(0, 0, 0, 1);
-		public static Color clear => new Color(0, 0, 0, 0);
 	}
 
 	public struct Rect
@@ -75,8 +72,6 @@ namespace UnityEngine
 	{
 		public static float Clamp01(float v) => v < 0 ? 0 : v > 1 ? 1 : v;
 		public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
-		public static float Sin(float f) => (float)Math.Sin(f);
-		public const float PI = (float)Math.PI;
 	}
 
 	public static class Random
@@ -86,18 +81,13 @@ namespace UnityEngine
 		public static void InitState(int seed) => random = new System.Random(seed);
 		public static int Range(int min, int max) => max <= min ? min : random.Next(min, max);
 		public static float Range(float min, float max) => min + (float)random.NextDouble() * (max - min);
-		public static float value => (float)random.NextDouble();
 	}
 
 	public static class Time
 	{
 		public static float time { get; private set; }
 		public static float deltaTime { get; private set; }
-		public static float unscaledTime => time;
-		public static float fixedDeltaTime => deltaTime;
-		public static float realtimeSinceStartup => time;
 		public static int frameCount { get; private set; }
-		public static float timeScale = 1f;
 		internal static void Advance(float dt) { deltaTime = dt; time += dt; frameCount++; }
 		internal static void Reset() { time = 0; deltaTime = 0; frameCount = 0; }
 	}
@@ -107,21 +97,17 @@ namespace UnityEngine
 		/// <summary>Where the log goes; the host may silence it.</summary>
 		public static TextWriter Out = Console.Error;
 		public static void Log(object message) => Out.WriteLine("[log] " + message);
-		public static void LogWarning(object message) => Out.WriteLine("[warning] " + message);
 		public static void LogError(object message) => Out.WriteLine("[error] " + message);
 		public static void LogException(Exception e) => Out.WriteLine("[exception] " + e);
 	}
 
 	public enum SystemLanguage { Chinese, English, French, German, Japanese, Korean, Spanish, ChineseSimplified, ChineseTraditional, Unknown }
-	public enum RuntimePlatform { Android, IPhonePlayer, LinuxPlayer }
 
 	public static class Application
 	{
 		static string dataPath = Environment.GetEnvironmentVariable("GAME_DATA") ?? "data";
 		public static int targetFrameRate = -1;
 		public static readonly List<string> OpenedUrls = new List<string>();
-		public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
-		public static bool isEditor => false;
 
 		internal static void SetDataPath(string path) { dataPath = path; Directory.CreateDirectory(path); }
 		public static string persistentDataPath { get { Directory.CreateDirectory(dataPath); return Path.GetFullPath(dataPath); } }
@@ -165,7 +151,7 @@ namespace UnityEngine
 		public static string deviceUniqueIdentifier => "device-" + Environment.MachineName.ToLowerInvariant();
 	}
 
-	public enum KeyCode { None, Escape, Return, Space }
+	public enum KeyCode { None, Escape }
 
 	public static class Input
 	{
@@ -173,7 +159,6 @@ namespace UnityEngine
 		internal static void Press(KeyCode key) => down.Add(key);
 		internal static void EndFrame() => down.Clear();
 		public static bool GetKeyDown(KeyCode key) => down.Contains(key);
-		public static bool GetKey(KeyCode key) => down.Contains(key);
 	}
 
 	/// <summary>Kept as JSON in the data folder, written on every change as a phone keeps them.</summary>
@@ -193,8 +178,6 @@ namespace UnityEngine
 		public static string GetString(string key, string defaultValue = "") => values.TryGetValue(key, out string v) ? v : defaultValue;
 		public static void SetInt(string key, int value) => SetString(key, value.ToString(CultureInfo.InvariantCulture));
 		public static int GetInt(string key, int defaultValue = 0) => values.TryGetValue(key, out string v) && int.TryParse(v, out int i) ? i : defaultValue;
-		public static void SetFloat(string key, float value) => SetString(key, value.ToString(CultureInfo.InvariantCulture));
-		public static float GetFloat(string key, float defaultValue = 0f) => values.TryGetValue(key, out string v) && float.TryParse(v, NumberStyles.Float, CultureInfo.InvariantCulture, out float f) ? f : defaultValue;
 	}
 
 	/// <summary>Reads from the Resources folder beside the program (or RESOURCES_PATH).</summary>

@@ -11,7 +11,6 @@ using System.Reflection;
 namespace UnityEngine
 {
 	[AttributeUsage(AttributeTargets.All)] public class HideInInspector : Attribute { }
-	[AttributeUsage(AttributeTargets.All)] public class SerializeField : Attribute { }
 
 	public class Object
 	{
@@ -32,7 +31,6 @@ namespace UnityEngine
 		public static implicit operator bool(Object o) => !IsNull(o);
 
 		public static void Destroy(Object obj, float t = 0f) { if (t > 0f) Player.Later(() => Player.Destroy(obj), t); else Player.Destroy(obj); }
-		public static void DestroyImmediate(Object obj) => Player.DestroyNow(obj);
 		public static void DontDestroyOnLoad(Object target) { }
 		public static T Instantiate<T>(T original) where T : Object => (T)Instantiate((Object)original);
 		public static Object Instantiate(Object original) => Player.Instantiate(original);
@@ -47,7 +45,6 @@ namespace UnityEngine
 		internal bool active = true;
 		internal SceneManagement.Scene scene;
 		public Transform transform { get; private set; }
-		public string tag = "Untagged";
 
 		public GameObject() : this("New Game Object") { }
 		public GameObject(string name, params Type[] components)
@@ -87,9 +84,7 @@ namespace UnityEngine
 		public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
 		public Component GetComponent(Type type) => components.FirstOrDefault(c => !c.destroyed && type.IsInstanceOfType(c));
 		public T[] GetComponents<T>() => components.Where(c => !c.destroyed).OfType<T>().ToArray();
-		public T GetComponentInChildren<T>(bool includeInactive = false) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) =>
-			Player.Tree(this).Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.GetComponents<T>()).ToArray();
+		public T GetComponentInChildren<T>() => Player.Tree(this).Where(g => g.activeInHierarchy).SelectMany(g => g.GetComponents<T>()).FirstOrDefault();
 
 		public static GameObject Find(string name) => Player.Roots().SelectMany(Player.Tree).FirstOrDefault(g => g.activeInHierarchy && g.name == name);
 	}
@@ -100,11 +95,9 @@ namespace UnityEngine
 		public GameObject gameObject => go;
 		public Transform transform => go.transform;
 		public override string name { get => go.name; set => go.name = value; }
-		public string tag => go.tag;
 		public T GetComponent<T>() => go.GetComponent<T>();
 		public Component GetComponent(Type type) => go.GetComponent(type);
-		public T GetComponentInChildren<T>(bool includeInactive = false) => go.GetComponentInChildren<T>(includeInactive);
-		public T[] GetComponentsInChildren<T>(bool includeInactive = false) => go.GetComponentsInChildren<T>(includeInactive);
+		public T GetComponentInChildren<T>() => go.GetComponentInChildren<T>();
 	}
 
 	public class Transform : Component, IEnumerable
@@ -126,7 +119,6 @@ namespace UnityEngine
 			foreach (GameObject g in Player.Tree(go)) g.scene = go.scene;
 			if (was != go.activeInHierarchy) Player.ActiveChanged(go, !was);
 		}
-		public Transform root => parentT == null ? this : parentT.root;
 		public int childCount => children.Count;
 		public Transform GetChild(int index) => children[index];
 		public Transform Find(string path)
@@ -149,7 +141,6 @@ namespace UnityEngine
 	{
 		public Vector2 anchoredPosition { get => new Vector2(localPosition.x, localPosition.y); set => localPosition = new Vector3(value.x, value.y, localPosition.z); }
 		public Vector3 anchoredPosition3D { get => localPosition; set => localPosition = value; }
-		public Vector2 sizeDelta;
 	}
 
 	public class Behaviour : Component
@@ -192,23 +183,14 @@ namespace UnityEngine
 		public void StopCoroutine(IEnumerator routine) { foreach (Coroutine c in coroutines.Where(c => c.stack.Contains(routine)).ToList()) Player.Stop(c); }
 		public void StopCoroutine(Coroutine routine) { if (routine != null) Player.Stop(routine); }
 		public void StopCoroutine(string methodName) { foreach (Coroutine c in coroutines.Where(c => c.methodName == methodName).ToList()) Player.Stop(c); }
-		public void StopAllCoroutines() { foreach (Coroutine c in coroutines.ToList()) Player.Stop(c); }
 		public static void print(object message) => Debug.Log(message);
 	}
 
 	public class YieldInstruction { }
 	public class WaitForEndOfFrame : YieldInstruction { }
-	public class WaitForFixedUpdate : YieldInstruction { }
 	public sealed class WaitForSeconds : YieldInstruction
 	{
 		internal readonly float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
-	}
-	public abstract class CustomYieldInstruction : IEnumerator
-	{
-		public abstract bool keepWaiting { get; }
-		public object Current => null;
-		public bool MoveNext() => keepWaiting;
-		public void Reset() { }
 	}
 }
