@@ -486,17 +486,19 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job23_Review_ConfirmOpensTheMarketAndIsNotShownAgain()
+	public void Job23_Review_AskedAfterAPromotionConfirmOpensTheMarketAndIsNotShownAgain()
 	{
-		InGame();
-		Main_script.Instance.ReviewPopup();
-		Wait(0.5f);
+		InGame(() => { for (int i = 0; i < 8; i++) { Prefs.SetBool(Prefs.PROPERTY_BUY_COMP + "0" + i, true); Prefs.SetBool(Prefs.PROPERTY_BUY_COMP + "1" + i, true); } });
+		Tap("ob_preferment");
+		Tap("btn_iden", 0.5f);
+		Assert.True(Shown("prefab_review_popup(Clone)"));
 		Tap("btn_iden");
 		Assert.Equal(Strings.URL_MARKET, Application.OpenedUrls.Last());
-		Main_script.Instance.ReviewPopup();
-		Wait(0.5f);
-		Assert.False(Shown("prefab_review_popup(Clone)"));
 		Assert.True(Prefs.GetBool(Prefs.REVIEW_POPUP));
+		Tap("ob_preferment");
+		Tap("btn_iden", 0.5f);
+		Assert.Equal(2, Save.class_Level);
+		Assert.False(Shown("prefab_review_popup(Clone)"));
 	}
 
 	[Fact]
