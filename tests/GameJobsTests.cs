@@ -32,7 +32,7 @@ public class GameJobsTests
 	{
 		Boot(serverUp: false);
 		Assert.True(Shown("prefab_network_popup(Clone)"));
-		Tap("btn_iden");
+		Tap("prefab_network_popup(Clone)/btn_iden");
 		Assert.True(Player.QuitRequested);
 	}
 

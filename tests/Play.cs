@@ -28,7 +28,10 @@ public static class Play
 		File.WriteAllText(Path.Combine(data, "events.json"), File.ReadAllText(Path.Combine(data, "events.json")).Replace("\"*\"", "\"" + EventUser + "\""));
 		var app = StubServer.Servers.Build("http://127.0.0.1:0", data);
 		app.StartAsync().Wait();
-		return app.Urls.First();
+		string url = app.Urls.First();
+		using var warm = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { Proxy = new System.Net.WebProxy(url) });
+		warm.GetStringAsync("http://time.example/GetServerTimer").Wait();
+		return url;
 	}
 
 	public static string Data { get; private set; }
