@@ -457,7 +457,7 @@ public class GameJobsTests
 		Boot(setup: () => PlayerPrefs.SetString("BecomeUserID", EventUser));
 		Until(() => Save.jewel == 30 && Save.gold == 5000);
 		Boot(Data);
-		Wait(2f);
+		Example.Host.RealTime(2f);
 		Assert.Equal(30, Save.jewel);
 		Assert.Equal(5000, Save.gold);
 	}
