@@ -48,6 +48,11 @@ public class InGame_script : BCScene
 	const int CHANCE_LEVEL_MAX = 10;
 
 	/// <summary>
+	/// The reinforce price table, read once like xmlData_script's tables.
+	/// </summary>
+	List<DialogTable> arReinforcePrice;
+
+	/// <summary>
 	/// The first bar is on, the game has started, and the workers, the reinforce list and the
 	/// texts follow the saved data. On the first run the tutorial starts at step 0.
 	/// </summary>
@@ -137,7 +142,11 @@ public class InGame_script : BCScene
 		{
 			return 0L;
 		}
-		List<DialogTable> table = Singleton<JInGameXML>.Instance.loadData("Reinforce_level_up_gold");
+		if (this.arReinforcePrice == null)
+		{
+			this.arReinforcePrice = Singleton<JInGameXML>.Instance.loadData("Reinforce_level_up_gold");
+		}
+		List<DialogTable> table = this.arReinforcePrice;
 		if (level >= table.Count)
 		{
 			return 0L;
