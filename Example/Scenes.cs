@@ -72,6 +72,7 @@ namespace Example
 			main.ob_tutorial_box = Go("ob_tutorial_box", root, false);
 			main.ob_tutorial_box.transform.localScale = Vector3.zero;
 			main.Label_tutorial_ment = Add<UILabel>("Label_tutorial_ment", main.ob_tutorial_box);
+			foreach (GameObject bar in Player.Tree(inGame).Where(g => g.GetComponent<UIButton>() != null)) bar.AddComponent<Cover>().by = main.ob_tutorial_box;
 			main.btn_tutorial_next = Add<UIButton>(Button("btn_tutorial_next", root, main, "onClick_tutorial_button", false));
 			main.ob_tutorial_finger = Go("ob_tutorial_finger", root, false);
 			main.sp_lock = Go("sp_lock", root, false);

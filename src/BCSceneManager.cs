@@ -6,16 +6,18 @@ using UnityEngine.SceneManagement;
 
 /// <summary>
 /// The scene stack. Scenes are loaded additively by name; the top of the stack is the current
-/// scene. PUSH hides the current scene, REPLACE unloads it, POP unloads the top and shows the one
-/// below. Each change raises SceneChageStart, waits sceneChageStartDelay, then raises SceneChageEnd
-/// with the name of the scene now on top. A change asked for while another runs is ignored.
+/// scene and the only one loaded. PUSH unloads the current scene and keeps its name on the stack,
+/// REPLACE unloads it, POP unloads the top and loads the one below again, so its Start sets it up.
+/// Each change raises SceneChageStart, waits sceneChageStartDelay, then raises SceneChageEnd with
+/// the name of the scene now on top. A change asked for while another runs is ignored.
 /// </summary>
 public class BCSceneManager : SA.Pattern.Singleton<BCSceneManager>
 {
 	public enum ACTION { ACTION_PUSH, ACTION_REPLACE, ACTION_POP }
 
 	/// <summary>
-	/// One loaded scene: its name and its root object, which holds the scene's BCScene.
+	/// One scene on the stack: its name and, while it is on top, its root object, which holds the
+	/// scene's BCScene.
 	/// </summary>
 	public class SceneEntry
 	{
@@ -49,28 +51,23 @@ public class BCSceneManager : SA.Pattern.Singleton<BCSceneManager>
 			yield return new WaitForSeconds(sceneChageStartDelay);
 
 		SceneEntry top = CurrentScene();
-		if (action == ACTION.ACTION_PUSH && top != null)
+		if (top != null)
 		{
-			top.scene.SetActive(false);
-		}
-		else if (top != null)
-		{
-			mStack.Remove(top);
+			if (action != ACTION.ACTION_PUSH)
+				mStack.Remove(top);
 			yield return SceneManager.UnloadSceneAsync(top.name);
 		}
 
 		if (action == ACTION.ACTION_POP)
-		{
-			if (CurrentScene() != null)
-				CurrentScene().scene.SetActive(true);
-		}
-		else
+			sceneName = SceneName();
+		if (sceneName != string.Empty)
 		{
 			yield return SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
-			SceneEntry entry = new SceneEntry();
+			SceneEntry entry = action == ACTION.ACTION_POP ? CurrentScene() : new SceneEntry();
 			entry.name = sceneName;
 			entry.scene = SceneManager.GetSceneByName(sceneName).GetRootGameObjects()[0];
-			mStack.Add(entry);
+			if (action != ACTION.ACTION_POP)
+				mStack.Add(entry);
 		}
 
 		if (resourceAutoUnLoad)

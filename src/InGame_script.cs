@@ -467,6 +467,12 @@ public class InGame_script : BCScene
 	{
 		int classe = Singleton<GameDataLoad>.Instance.gameData.class_Level + 1;
 		Singleton<GameDataLoad>.Instance.ClasseLevel_Save(classe);
+		// The class-up popup tells that money and reinforce levels start again from nothing.
+		Singleton<GameDataLoad>.Instance.Gold_Save(0L);
+		for (int i = 0; i < 8; i++)
+		{
+			Singleton<GameDataLoad>.Instance.Reinfoce_Level_Save(StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, i.ToString()), 0);
+		}
 		Singleton<GameDataLoad>.Instance.GoldMaxReplash(this.ReinforceLevel(0));
 		Singleton<Achievement_script>.Instance.AccrueyAchievementSave(4, 1L);
 		Main_script.Instance.mPromotionAni = true;
@@ -477,6 +483,7 @@ public class InGame_script : BCScene
 		Main_script.Instance.TextReset();
 		this.mOneGold = Main_script.Instance.oneGold_Plus();
 		this.reinforceListSetting();
+		this.characterSetting(false);
 		this.Particle(Singleton<Prefab_script>.Instance.mPromotionParticle);
 		Main_script.Instance.adbrixStats("level", StringBuilderManager.Instance.onStringBuilder(Language.CLASS_NAME[0, classe], "_승급"));
 		Main_script.Instance.AdjustEvent("클래스", classe - 1);

@@ -434,7 +434,7 @@ public class Property_script : BCScene
 
                 Singleton<GameDataLoad>.Instance.DataSeverSave();
                 // Bluff is recalculated after the save, so the new asset counts toward the score.
-                Singleton<GameDataLoad>.Instance.gameData.bluff = Main_script.Instance.Bluff_Scroe();
+                Singleton<GameDataLoad>.Instance.Bluff_Save(Main_script.Instance.Bluff_Scroe());
 
                 PropertyListSetting();
                 propertyImgSetting();

@@ -63,6 +63,8 @@ public class GameJobsTests
 		while (Scene == "StoryScene") Tap("btn_next", 1f);
 		Until(() => Scene == "InGameScene");
 		Wait(1f);
+		Tap("btn_tap1", 1f);
+		Assert.Equal("InGameScene", Scene);
 		while (Save.tutorial) Tap("btn_tutorial_next", 1.1f);
 		Assert.Equal(1, Level(Prefs.REINFORCE_LEVEL, 0));
 		Assert.Equal(1, Level(Prefs.REINFORCE_LEVEL, 6));
@@ -170,7 +172,7 @@ public class GameJobsTests
 	[Fact]
 	public void Job09_ClassUp_AllEightPropertiesThenPopupRaisesTheClass()
 	{
-		InGame();
+		InGame(() => { Prefs.SetLong(Prefs.GOLD, 600); Prefs.SetInt(Prefs.REINFORCE_LEVEL + "6", 2); });
 		Tap("ob_preferment", 1f);
 		Assert.Equal(1f, Main_script.Instance.sp_classeUp_ment_box.transform.localScale.x);
 		Assert.Contains("(0/8)", Main_script.Instance.sp_classeUp_ment_box.GetComponentInChildren<UILabel>().text);
@@ -180,6 +182,9 @@ public class GameJobsTests
 		Assert.Contains("Orange CLASS", Text("Label_ment"));
 		Tap("btn_iden");
 		Assert.Equal(1, Save.class_Level);
+		Assert.Equal(0, Save.gold);
+		Assert.Equal(0, Level(Prefs.REINFORCE_LEVEL, 6));
+		Assert.Equal(1, Find<InGame_script>("InGameScene").ob_non_worker.transform.childCount);
 		Assert.Equal("Orange CLASS", Text("Label_class_name"));
 		Assert.Equal(5000, Data_.mGoldMax);
 		Assert.Equal("BG_Main", AudioController.Music);
@@ -222,6 +227,14 @@ public class GameJobsTests
 		Tap("btn_iden");
 		Until(() => Scene == "StoryScene");
 		Assert.True(Prefs.GetBool(Prefs.EVENT_STORY + "0"));
+		while (Scene == "StoryScene") Tap("btn_next", 1f);
+		Until(() => Scene == "PropertyScene");
+		Wait(1f);
+		Assert.Equal("House 1", Find<prefab_property_buy_script>("btn_property1").Label_name.text);
+		string bluff = Text("Label_bluff");
+		Assert.NotEqual("0", bluff);
+		InGame(data: Data);
+		Assert.Equal(bluff, Text("Label_bluff"));
 		NoErrors();
 	}
 
@@ -521,6 +534,7 @@ public class GameJobsTests
 		Player.PressBack();
 		Until(() => Scene == "IntroScene");
 		Wait(1f);
+		Assert.False(Shown("btn_tap1"));
 		Player.PressBack();
 		Wait(0.5f);
 		Assert.True(Shown("end_port"));
