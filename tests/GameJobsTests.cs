@@ -389,6 +389,8 @@ public class GameJobsTests
 		Assert.Equal(50, Save.jewel);
 		Assert.Equal(1, Level(Prefs.REINFORCE_LEVEL, 7));
 		Tap("btn_iden");
+		RestartServer();
+		Boot(Data);
 		Tap("btn_coupon");
 		Example.Host.Type("Input_coupon", "TIER2026GIFT01");
 		Tap("btn_iden");
@@ -431,15 +433,20 @@ public class GameJobsTests
 	[Fact]
 	public void Job19_OfflineGold_PaidOnStartAndOnResume()
 	{
-		InGame(() => Prefs.SetString(Prefs.RAST_TIME, DateTime.Now.AddSeconds(-131).ToString()));
+		InGame(() => { Prefs.SetInt(Prefs.REINFORCE_LEVEL + "0", 1); Prefs.SetString(Prefs.RAST_TIME, DateTime.Now.AddSeconds(-131).ToString()); });
 		Assert.Equal(100, Save.gold);
 		Assert.Contains("100", Text("prefab_rest_gold_popup(Clone)/Label_ment"));
 		Tap("btn_iden");
+		Main_script.Instance.VideoAdView("gold");
+		Wait(3f);
+		long gold = Save.gold;
+		Assert.Equal(1100, gold);
 		Player.Pause(true);
 		Prefs.SetString(Prefs.RAST_TIME, DateTime.Now.AddSeconds(-66).ToString());
+		Wait(66f);
 		Player.Pause(false);
 		Wait(0.5f);
-		Assert.Equal(150, Save.gold);
+		Assert.Equal(gold + 50, Save.gold);
 		Assert.True(Shown("prefab_rest_gold_popup(Clone)"));
 		NoErrors();
 	}
@@ -469,6 +476,7 @@ public class GameJobsTests
 	{
 		Boot(setup: () => PlayerPrefs.SetString("BecomeUserID", EventUser));
 		Until(() => Save.jewel == 30 && Save.gold == 5000);
+		RestartServer();
 		Boot(Data);
 		Example.Host.RealTime(2f);
 		Assert.Equal(30, Save.jewel);

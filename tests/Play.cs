@@ -17,16 +17,30 @@ using Xunit;
 public static class Play
 {
 	public const string EventUser = "BU-EVENTS";
-	static readonly string server = StartServer();
+	static readonly string serverData = ServerData();
+	static Microsoft.AspNetCore.Builder.WebApplication app;
+	static string server = StartServer();
 
 	/// <summary>The servers' shipped data, with the events held for one user only.</summary>
-	static string StartServer()
+	static string ServerData()
 	{
 		string data = Path.Combine(Path.GetTempPath(), "tier-server-" + Guid.NewGuid().ToString("N"));
 		Directory.CreateDirectory(data);
 		foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data"))) File.Copy(file, Path.Combine(data, Path.GetFileName(file)));
 		File.WriteAllText(Path.Combine(data, "events.json"), File.ReadAllText(Path.Combine(data, "events.json")).Replace("\"*\"", "\"" + EventUser + "\""));
-		var app = StubServer.Servers.Build("http://127.0.0.1:0", data);
+		return data;
+	}
+
+	/// <summary>The stand-in servers stopped and started again on the same data and state file.</summary>
+	public static void RestartServer()
+	{
+		app.StopAsync().Wait();
+		server = StartServer();
+	}
+
+	static string StartServer()
+	{
+		app = StubServer.Servers.Build("http://127.0.0.1:0", serverData, Path.Combine(serverData, "server-state.json"));
 		app.StartAsync().Wait();
 		string url = app.Urls.First();
 		using var warm = new System.Net.Http.HttpClient(new System.Net.Http.HttpClientHandler { Proxy = new System.Net.WebProxy(url) });

@@ -1,6 +1,6 @@
 // Stand-in for the AdMob SDK, GoogleMobileAds.Api (an ad service, not rebuilt): loads answer on a
-// later frame; a shown rewarded video rewards, then closes. With ADS_NO_FILL=1 nothing loads and
-// the rewarded video reports its failure.
+// later frame; a shown rewarded video pauses the app, rewards, then closes and resumes it. With
+// ADS_NO_FILL=1 nothing loads and the rewarded video reports its failure.
 using System;
 using UnityEngine;
 
@@ -98,8 +98,9 @@ namespace GoogleMobileAds.Api
 			if (!loaded) return;
 			loaded = false;
 			Debug.Log("AdMob rewarded video shown");
+			Player.Cover(true);
 			Player.Later(() => OnAdRewarded?.Invoke(this, new Reward { Type = "reward", Amount = 1 }), 1f);
-			Player.Later(() => OnAdClosed?.Invoke(this, EventArgs.Empty), 1.5f);
+			Player.Later(() => { Player.Cover(false); OnAdClosed?.Invoke(this, EventArgs.Empty); }, 1.5f);
 		}
 	}
 }

@@ -1,7 +1,8 @@
 // Stand-in for the maker's servers (not reachable from here), one small program: the time server,
 // the coupon service (user ids; codes from data/coupons.json, each usable once), the event service
 // (user ids; events from data/events.json, paid until confirmed) and the cross-promotion ad list
-// (data/ads.json, blank placeholder images). The game reaches it through http_proxy, so the
+// (data/ads.json, blank placeholder images). Used codes and confirmed events are kept in a state
+// file, read at start and written on change, so they outlive the process as the maker's do. The game reaches it through http_proxy, so the
 // placeholder hosts the code names arrive here; requests are told apart by their path.
 using System.Collections.Concurrent;
 using System.Text.Json;
@@ -10,7 +11,7 @@ namespace StubServer;
 
 public static class Servers
 {
-	public static WebApplication Build(string url, string dataFolder = null)
+	public static WebApplication Build(string url, string dataFolder = null, string stateFile = null)
 	{
 		WebApplicationBuilder builder = WebApplication.CreateBuilder();
 		builder.Logging.ClearProviders();
@@ -21,8 +22,14 @@ public static class Servers
 		var coupons = JsonSerializer.Deserialize<List<string>>(File.ReadAllText(Path.Combine(data, "coupons.json")));
 		var events = JsonDocument.Parse(File.ReadAllText(Path.Combine(data, "events.json"))).RootElement.EnumerateArray().ToList();
 		var ads = JsonDocument.Parse(File.ReadAllText(Path.Combine(data, "ads.json"))).RootElement.EnumerateArray().ToList();
-		var usedCoupons = new ConcurrentDictionary<string, string>();
-		var confirmed = new ConcurrentDictionary<string, bool>();
+		State state = stateFile != null && File.Exists(stateFile) ? JsonSerializer.Deserialize<State>(File.ReadAllText(stateFile)) : new State(new(), new());
+		var usedCoupons = new ConcurrentDictionary<string, string>(state.UsedCoupons);
+		var confirmed = new ConcurrentDictionary<string, bool>(state.Confirmed.Select(k => KeyValuePair.Create(k, true)));
+		void Keep()
+		{
+			if (stateFile != null)
+				lock (confirmed) File.WriteAllText(stateFile, JsonSerializer.Serialize(new State(new(usedCoupons), confirmed.Keys.ToList())));
+		}
 		int users = 0;
 		string NewUser(string prefix) => prefix + Interlocked.Increment(ref users).ToString("D6") + "-" + Guid.NewGuid().ToString("N").Substring(0, 6);
 
@@ -42,6 +49,7 @@ public static class Servers
 					return Results.Json(owner == null ? new { code = "NUC", desc = "not used" } : new { code = "AUC", desc = "already used" });
 				case "excuteUseCoupon.ctv":
 					bool taken = owner == null && form["certFlag"] == "Y" && usedCoupons.TryAdd(code, user);
+					if (taken) Keep();
 					return Results.Json(taken ? new { code = "Y", desc = "used" } : new { code = "AUC", desc = "already used" });
 				case "excuteUseCouponConf.ctv":
 					return Results.Json(owner == user ? new { code = "Y", desc = "confirmed" } : new { code = "AUC", desc = "already used" });
@@ -59,6 +67,7 @@ public static class Servers
 		app.MapGet("/becomeEventNew/evt/excuteConfEvtOne.ctv", (string userId, string appPackage, string appId, string evtId) =>
 		{
 			confirmed[userId + "/" + evtId] = true;
+			Keep();
 			return Results.Json(new { code = "310000" });
 		});
 
@@ -84,6 +93,8 @@ public static class Servers
 		return app;
 	}
 
+	record State(Dictionary<string, string> UsedCoupons, List<string> Confirmed);
+
 	/// <summary>A blank 1x1 placeholder image.</summary>
 	static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mP8/58BAwAI/AL+hc2rNAAAAABJRU5ErkJggg==");
 
@@ -91,6 +102,6 @@ public static class Servers
 	{
 		string url = args.Length > 0 ? args[0] : "http://127.0.0.1:8765";
 		Console.WriteLine("Stand-in servers listening on " + url);
-		Build(url).Run();
+		Build(url, null, args.Length > 1 ? args[1] : "server-state.json").Run();
 	}
 }

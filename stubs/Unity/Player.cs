@@ -39,9 +39,10 @@ namespace UnityEngine
 			task.RunSynchronously(scheduler);
 		}
 
-		/// <summary>One frame of dt seconds.</summary>
+		/// <summary>One frame of dt seconds; a paused player runs none and its clock stands.</summary>
 		public static void Step(float dt = 0.02f) => Run(() =>
 		{
+			if (paused) return;
 			Time.Advance(dt);
 			scheduler.RunQueued();
 			foreach (var l in later.Where(l => l.frame < Time.frameCount && l.at <= Time.time + 1e-5f).ToList())
@@ -80,7 +81,17 @@ namespace UnityEngine
 
 		public static void PressBack() => Input.Press(KeyCode.Escape);
 
-		public static void Pause(bool pause) => Run(() => Broadcast("OnApplicationPause", pause));
+		static bool paused;
+
+		/// <summary>The app goes to the background (or comes back): the scripts hear it, frames stop.</summary>
+		public static void Pause(bool pause)
+		{
+			paused = pause;
+			Run(() => Broadcast("OnApplicationPause", pause));
+		}
+
+		/// <summary>A full-screen ad covers the app: the scripts hear the pause, the ad's own frames go on.</summary>
+		internal static void Cover(bool pause) => Broadcast("OnApplicationPause", pause);
 
 		/// <summary>Destroys every object and scene and starts over with the given data folder.</summary>
 		public static void Reset(string dataPath)
@@ -91,6 +102,7 @@ namespace UnityEngine
 			});
 			objects.Clear(); behaviours.Clear(); coroutines.Clear(); toDestroy.Clear(); Errors.Clear(); later.Clear();
 			QuitRequested = false;
+			paused = false;
 			SceneManager.Clear();
 			Time.Reset();
 			Application.SetDataPath(dataPath);
