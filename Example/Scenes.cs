@@ -24,6 +24,7 @@ namespace Example
 			SceneManager.Register("EquipmentScene", BuildEquipment);
 			SceneManager.Register("BC21ADLibSample", BuildAdSample);
 			SceneManager.Register("BecomeParseServerSample", BuildParseSample);
+			SceneManager.Register("AdjustScriptSample", BuildAdjustSample);
 		}
 
 		static void BuildMain()
@@ -138,7 +139,9 @@ namespace Example
 			ad.textAlert = Many<Text>(ad.alert, "textAlert", 2);
 			ad.textAlert1sec = Many<Text>(ad.alert1sec, "textAlert", 2);
 			ad.icon = new[] { Go("icon_main", canvas, false), Go("icon_ingame", canvas, false) };
-			Add<RawImage>(Go("img", ad.icon[1]));
+			GameObject ingame = Go("img", ad.icon[1]);
+			Add<RawImage>(ingame);
+			Add<Button>(ingame).onClick.AddListener(() => ad.OpenURL());
 			ad.iconImage = new[] { Add<Image>(new GameObject("main_box", typeof(RectTransform))), Add<Image>("main_box2", ad.icon[0]) };
 			ad.iconImage[0].transform.SetParent(ad.icon[0].transform);
 			ad.iconParent = new GameObject("iconParent", typeof(RectTransform)).transform;
@@ -494,6 +497,26 @@ namespace Example
 		{
 			Go("BecomeParseServerSample").AddComponent<BecomeParseServerSample>();
 			Go("BecomeParseServer").AddComponent<BecomeParseServer>();
+		}
+
+		/// <summary>AdjustScript's example: the typed value (and cost) go to the call whose button is tapped.</summary>
+		public class AdjustScriptSample : MonoBehaviour
+		{
+			public AdjustScript adjust;
+			public UIInput Input_value, Input_cost;
+			public void InApp() => adjust.AdjustInApp(Input_value.value, int.Parse(Input_cost.value));
+			public void Gacha() => adjust.AdjustGacha(int.Parse(Input_value.value));
+			public void Story() => adjust.AdjustStory(Input_value.value);
+			public void Item() => adjust.AdjustItem(Input_value.value);
+		}
+
+		static void BuildAdjustSample()
+		{
+			var sample = SceneRoot<AdjustScriptSample>("AdjustScriptSample");
+			sample.adjust = Add<AdjustScript>("AdjustScript", sample.gameObject);
+			sample.Input_value = Add<UIInput>("Input_value", sample.gameObject);
+			sample.Input_cost = Add<UIInput>("Input_cost", sample.gameObject);
+			foreach (string call in new[] { "InApp", "Gacha", "Story", "Item" }) Button("btn_" + call, sample.gameObject, sample, call);
 		}
 	}
 }

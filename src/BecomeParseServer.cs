@@ -81,6 +81,7 @@ public class BecomeParseServer : MonoBehaviour
 			// Replaces the empty map, so ids from earlier sessions are known before any save or
 			// load.
 			mObjectIdDic = ES2.LoadDictionary<string, string>( OBJECTID_KEY );
+			CreateDataObjects();
 		}
 
 		if( showDebugLogging )

@@ -60,6 +60,7 @@ public class BecomeParseServerSample : MonoBehaviour {
 		
 		if(GUILayout.Button("LoadData", GUILayout.Width(100), GUILayout.Height(100))) 
 		{
+			getData(new GameScore());
  		}
 		
 		GUILayout.EndArea(); 

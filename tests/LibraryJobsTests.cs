@@ -28,6 +28,9 @@ public class LibraryJobsTests
 		Assert.Equal("midAnimationStart_position", Find<Animator>("mid/img").Playing);
 		Tap("btn_IconInGame");
 		Until(() => Shown("icon_ingame"));
+		int opened = Application.OpenedUrls.Count;
+		Tap("icon_ingame/img");
+		Assert.Equal(opened + 1, Application.OpenedUrls.Count);
 		Tap("btn_HideAD");
 		Assert.False(Shown("icon_main"));
 		Tap("btn_EndPort");
@@ -81,6 +84,11 @@ public class LibraryJobsTests
 		Assert.Equal("TestUser", Parse.ParseUser.LogInAsync("TestUser", "1234").Result.Username);
 		Boot(Data, scene: "BecomeParseServerSample");
 		Assert.Equal(id, BecomeParseServer.Instance.GetObjectId("GameScore"));
+		Tap("Insert1", 0.2f);
+		Assert.Equal(id, Parse.ParseObject.GetQuery("GameScore").WhereEqualTo("score2", 1).FirstOrDefaultAsync().Result?.ObjectId);
+		var cached = BecomeParseServer.Instance.mParseObjDic["GameScore"];
+		Tap("LoadData", 0.2f);
+		Assert.NotSame(cached, BecomeParseServer.Instance.mParseObjDic["GameScore"]);
 		NoErrors();
 	}
 
@@ -120,9 +128,11 @@ public class LibraryJobsTests
 	{
 		Boot();
 		InGame();
-		UnityDependency.Events.Clear();
+		var log = new StringWriter();
+		Debug.Out = log;
 		Tab(1, "PropertyScene");
-		Assert.Equal(new[] { "unloaded InGameScene", "loaded PropertyScene" }, UnityDependency.Events);
+		Assert.Contains("Tapjoy scene unloaded InGameScene", log.ToString());
+		Assert.Contains("Tapjoy scene loaded PropertyScene", log.ToString());
 		Assert.Equal(1, ApiBindingAndroid.Installs);
 		Assert.Equal(SceneManager_Count(), UnityDependency.sceneCount());
 	}
@@ -132,12 +142,16 @@ public class LibraryJobsTests
 	[Fact]
 	public void Job30_AdjustScript_ProductGachaStoryAndItemTrackTheirTokens()
 	{
-		Boot();
-		AdjustScript adjust = Find<AdjustScript>("AdjustScript");
-		adjust.AdjustInApp("ilzzin2_gold_5500", 5500);
-		adjust.AdjustGacha(5);
-		adjust.AdjustStory(string.Empty);
-		adjust.AdjustItem("tok123");
+		Boot(scene: "AdjustScriptSample");
+		Example.Host.Type("Input_value", "ilzzin2_gold_5500");
+		Example.Host.Type("Input_cost", "5500");
+		Tap("btn_InApp");
+		Example.Host.Type("Input_value", "5");
+		Tap("btn_Gacha");
+		Example.Host.Type("Input_value", string.Empty);
+		Tap("btn_Story");
+		Example.Host.Type("Input_value", "tok123");
+		Tap("btn_Item");
 		var last = com.adjust.sdk.Adjust.Tracked.TakeLast(4).ToList();
 		Assert.Equal(new[] { "ilg99q", "gr15nn", "ly1wgt", "tok123" }, last.Select(e => e.eventToken));
 		Assert.Equal(5500.0, last[0].revenue);

@@ -1,6 +1,6 @@
-// Stand-in for the Tapjoy SDK's Unity side (an ad service, not rebuilt): UnityDependency keeps the
+// Stand-in for the Tapjoy SDK's Unity side (an ad service, not rebuilt): UnityDependency logs the
 // scene loads and unloads it is told of; ApiBindingAndroid.Install does nothing on this machine.
-using System.Collections.Generic;
+using UnityEngine;
 
 namespace TapjoyUnity
 {
@@ -26,9 +26,8 @@ namespace TapjoyUnity.Internal
 		public static TapjoyFunc<int> sceneCount;
 		public static TapjoyFunc<int, object> GetSceneAt;
 		public static TapjoyFunc<object, string> ToJson;
-		public static readonly List<string> Events = new List<string>();
 
-		public static void OnSceneLoaded(object scene, int buildIndex, string name, string path, int mode) => Events.Add("loaded " + name);
-		public static void OnSceneUnloaded(object scene, int buildIndex, string name, string path) => Events.Add("unloaded " + name);
+		public static void OnSceneLoaded(object scene, int buildIndex, string name, string path, int mode) => Debug.Log("Tapjoy scene loaded " + name);
+		public static void OnSceneUnloaded(object scene, int buildIndex, string name, string path) => Debug.Log("Tapjoy scene unloaded " + name);
 	}
 }
