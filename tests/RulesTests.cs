@@ -138,7 +138,7 @@ public class RulesTests
 	}
 
 	[Fact]
-	public void SceneStack_PushHidesTheSceneBelowPopShowsItAndAChangeDuringAnotherIsIgnored()
+	public void SceneStack_PushUnloadsTheSceneBelowPopLoadsItAgainAndAChangeDuringAnotherIsIgnored()
 	{
 		Boot();
 		GameObject intro = BCSceneManager.Instance.CurrentScene().scene;
@@ -149,12 +149,13 @@ public class RulesTests
 		});
 		Until(() => Scene == "StudyScene");
 		Wait(1f);
-		Assert.False(intro.activeSelf);
+		Assert.True(intro == null);
+		Assert.True(BCSceneManager.Instance.IsContainsScene("IntroScene"));
 		Assert.False(BCSceneManager.Instance.IsContainsScene("EquipmentScene"));
 		Call(() => BCSceneManager.Instance.Action(BCSceneManager.ACTION.ACTION_POP));
 		Until(() => Scene == "IntroScene");
 		Wait(0.2f);
-		Assert.True(intro.activeSelf);
+		Assert.True(BCSceneManager.Instance.CurrentScene().scene.activeInHierarchy);
 		NoErrors();
 	}
 
