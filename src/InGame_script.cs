@@ -108,7 +108,7 @@ public class InGame_script : BCScene
 		return Singleton<GameDataLoad>.Instance.gameData.study_ability_level[key];
 	}
 
-	private bool EquipmentBuy(int index)
+	public bool EquipmentBuy(int index)
 	{
 		string key = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, index.ToString());
 		return Singleton<GameDataLoad>.Instance.gameData.equipment_buy[key];

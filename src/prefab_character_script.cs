@@ -1,5 +1,4 @@
 using System.Collections;
-using SA.Pattern;
 using UnityEngine;
 
 /// <summary>
@@ -46,18 +45,12 @@ public class prefab_character_script : MonoBehaviour
 
 	void Drop()
 	{
-		bool[] equipment = new bool[3];
-		for (int i = 1; i < 3; i++)
-		{
-			string key = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, i.ToString());
-			equipment[i] = Singleton<GameDataLoad>.Instance.gameData.equipment_buy[key];
-		}
 		transform.FindChild("0_money").gameObject.SetActive(true);
-		transform.FindChild("1_money").gameObject.SetActive(equipment[1]);
+		transform.FindChild("1_money").gameObject.SetActive(InGame_script.Instance.EquipmentBuy(1));
 		if (Random.Range(0, 100) < InGame_script.Instance.TreasureChance())
 		{
 			transform.FindChild("0_box").gameObject.SetActive(true);
-			transform.FindChild("1_box").gameObject.SetActive(equipment[2]);
+			transform.FindChild("1_box").gameObject.SetActive(InGame_script.Instance.EquipmentBuy(2));
 		}
 	}
 
