@@ -33,7 +33,27 @@ public class BCSceneManager : SA.Pattern.Singleton<BCSceneManager>
 	public float sceneChageStartDelay;
 
 	List<SceneEntry> mStack = new List<SceneEntry>();
+	SceneEntry mLoading;
 	bool mChanging;
+
+	void Awake()
+	{
+		SceneManager.sceneLoaded += SceneLoaded;
+	}
+
+	/// <summary>
+	/// A scene being loaded goes on top of the stack after its Awake and before its Start, so its
+	/// Start finds itself as the current scene.
+	/// </summary>
+	void SceneLoaded(Scene scene, LoadSceneMode mode)
+	{
+		if (mLoading == null || scene.name != mLoading.name)
+			return;
+		mLoading.scene = scene.GetRootGameObjects()[0];
+		if (!mStack.Contains(mLoading))
+			mStack.Add(mLoading);
+		mLoading = null;
+	}
 
 	public void Action(ACTION action, string sceneName = null, object param = null)
 	{
@@ -62,12 +82,8 @@ public class BCSceneManager : SA.Pattern.Singleton<BCSceneManager>
 			sceneName = SceneName();
 		if (sceneName != string.Empty)
 		{
+			mLoading = action == ACTION.ACTION_POP ? CurrentScene() : new SceneEntry { name = sceneName };
 			yield return SceneManager.LoadSceneAsync(sceneName, LoadSceneMode.Additive);
-			SceneEntry entry = action == ACTION.ACTION_POP ? CurrentScene() : new SceneEntry();
-			entry.name = sceneName;
-			entry.scene = SceneManager.GetSceneByName(sceneName).GetRootGameObjects()[0];
-			if (action != ACTION.ACTION_POP)
-				mStack.Add(entry);
 		}
 
 		if (resourceAutoUnLoad)

@@ -170,14 +170,28 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job09_ClassUp_AllEightPropertiesThenPopupRaisesTheClass()
+	public void Job09_ClassUp_TheEighthPropertyOpensThePopupOnReturnToTheGame()
 	{
-		InGame(() => { Prefs.SetLong(Prefs.GOLD, 600); Prefs.SetInt(Prefs.REINFORCE_LEVEL + "6", 2); });
+		InGame(() =>
+		{
+			Prefs.SetLong(Prefs.GOLD, 9000);
+			Prefs.SetInt(Prefs.REINFORCE_LEVEL + "6", 2);
+			Prefs.SetBool(Prefs.EVENT_STORY + "0", true);
+			for (int i = 0; i < 7; i++) Prefs.SetBool(Prefs.PROPERTY_BUY_COMP + "0" + i, true);
+		});
 		Tap("ob_preferment", 1f);
 		Assert.Equal(1f, Main_script.Instance.sp_classeUp_ment_box.transform.localScale.x);
-		Assert.Contains("(0/8)", Main_script.Instance.sp_classeUp_ment_box.GetComponentInChildren<UILabel>().text);
-		for (int i = 0; i < 8; i++) Data_.Property_Save(Prefs.PROPERTY_BUY_COMP + "0" + i, true);
-		Assert.True(Main_script.Instance.ClasseUpGauge());
+		Assert.Contains("(7/8)", Main_script.Instance.sp_classeUp_ment_box.GetComponentInChildren<UILabel>().text);
+		Tab(1, "PropertyScene");
+		Tap("btn_property7");
+		Tap("btn_iden");
+		Tap("btn_comp");
+		Tab(0, "InGameScene");
+		Assert.Contains("Orange CLASS", Text("Label_ment"));
+		Player.PressBack();
+		Wait(1f);
+		Assert.False(Shown("prefab_classe_up_popup(Clone)"));
+		Assert.Equal("InGameScene", Scene);
 		Tap("ob_preferment");
 		Assert.Contains("Orange CLASS", Text("Label_ment"));
 		Tap("btn_iden");
