@@ -141,7 +141,7 @@ namespace Example
 			ad.icon = new[] { Go("icon_main", canvas, false), Go("icon_ingame", canvas, false) };
 			GameObject ingame = Go("img", ad.icon[1]);
 			Add<RawImage>(ingame);
-			Add<Button>(ingame).onClick.AddListener(() => ad.OpenURL());
+			Add<Button>(ingame).onClick.AddListener(() => ad.OpenURLIngame());
 			ad.iconImage = new[] { Add<Image>(new GameObject("main_box", typeof(RectTransform))), Add<Image>("main_box2", ad.icon[0]) };
 			ad.iconImage[0].transform.SetParent(ad.icon[0].transform);
 			ad.iconParent = new GameObject("iconParent", typeof(RectTransform)).transform;

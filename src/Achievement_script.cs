@@ -142,9 +142,8 @@ public class Achievement_script : SA.Pattern.Singleton<Achievement_script> {
 			DayAchievementSave(type);
 			Label_title.text = Language.ACHIEVEMENT_COMP_TITLE[Strings.LANGUAGE_TYPE, (int)Achievement.DAY];
 			if(index < 4){
-				// Every slot holds GOLD_PICK_UP, so the amount put into the message is the pick-up
-				// goal for all four types.
-				int[] data = new int[4]{Strings.GOLD_PICK_UP,Strings.GOLD_PICK_UP,Strings.GOLD_PICK_UP,Strings.GOLD_PICK_UP};
+				// Each slot holds the goal of its own type, which is put into the message.
+				int[] data = new int[4]{Strings.GOLD_PICK_UP,Strings.GOLD_ACCRUE,Strings.FEVER_TIME_NUMBER,Strings.TEASURE_BOX};
 				string s_g = string.Empty;
 				// Only the gold accrue message uses ChangeNumberToString; the others get plain
 				// grouped digits such as "1,500".
@@ -182,8 +181,9 @@ public class Achievement_script : SA.Pattern.Singleton<Achievement_script> {
 		else
 			max_data = Strings.ACCRUE_ACHIEVEMENT[type, (int)Achievement_max.ACHIEVEMENT_MAX, 0];
 		long uplus_data = SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.accrue_achievement[key_s] + _data;
-		// A sum past the cap or the 9e18 limit is not saved, so the total stops below it rather
-		// than growing past a long's range.
+		// A sum past the cap is saved as the cap, so the last step can still be reached; a sum past
+		// the 9e18 limit is not saved, so the total never grows past a long's range.
+		if(uplus_data > max_data) uplus_data = max_data;
 		if(uplus_data <= max_data && uplus_data < 9000000000000000000){
 			SA.Pattern.Singleton<GameDataLoad>.Instance.Accrue_achievement_Save(key_s, uplus_data);
 			AccrueAchievementCheck(type);

@@ -51,6 +51,10 @@ public class BC21ADLib : MonoBehaviour
 	/// The ad info.
 	/// </summary>
 	private ADInfo[] adInfo = null;
+	/// <summary>
+	/// The in-game icon ad, kept apart so that it does not replace the icon and end lists.
+	/// </summary>
+	private ADInfo[] adInfoIngame = null;
 
 	private Vector2 ingameADPos;
 
@@ -223,6 +227,7 @@ public class BC21ADLib : MonoBehaviour
 		if(PelraRaPlugin.Instance.getAdFree())
 		{
 			instance.Quit();
+			return;
 		}
 
 		if(!PelraRaPlugin.Instance.isUsePelraRa())
@@ -290,7 +295,7 @@ public class BC21ADLib : MonoBehaviour
 			WWW www = new WWW(url);
 			yield return www;
 			
-			if(!www.responseHeaders["STATUS"].Contains("200")) {
+			if(www.responseHeaders.Count > 0 && !www.responseHeaders["STATUS"].Contains("200")) {
 				print("STATUS=" + www.responseHeaders["STATUS"]);
 			}
 			
@@ -389,10 +394,11 @@ public class BC21ADLib : MonoBehaviour
 		case ADType.icon:
 		case ADType.ingame:
 		case ADType.end:
-			adInfo = new ADInfo[json["data"].Count];
+			ADInfo[] list = new ADInfo[json["data"].Count];
+			if(type == ADType.ingame) adInfoIngame = list; else adInfo = list;
 			for(int i = 0; i < json["data"].Count; i++) {
 				JSONObject data = json["data"][i];
-				adInfo[i] = new ADInfo(i, type, data["code"].str, data["package"].str, data["urlSchemes"].str, data["img"][0]["Path"].str, data["url"].str, data["name"].str, data["content"].str, data["img"][1]["Path"].str);
+				list[i] = new ADInfo(i, type, data["code"].str, data["package"].str, data["urlSchemes"].str, data["img"][0]["Path"].str, data["url"].str, data["name"].str, data["content"].str, data["img"][1]["Path"].str);
 			}			
 			break;
 		}
@@ -492,7 +498,7 @@ public class BC21ADLib : MonoBehaviour
 			UpdateUIEnd();
 			break;
 		case ADType.ingame:
-			yield return StartCoroutine(CachingImg(adInfo[0].imageURL, icon[1].transform.GetChild(0).GetComponent<RawImage>())); // ingame
+			yield return StartCoroutine(CachingImg(adInfoIngame[0].imageURL, icon[1].transform.GetChild(0).GetComponent<RawImage>())); // ingame
 			icon[1].SetActive(true);
 			icon[1].transform.GetChild(0).localPosition = ingameADPos;
 			break;
@@ -660,6 +666,7 @@ public class BC21ADLib : MonoBehaviour
 		texture.Apply ();
 
 		byte[] bytes = texture.EncodeToPNG ();
+		Destroy (texture);
 				
 		File.WriteAllBytes (cachePath + fileName, bytes);
 	}
@@ -672,6 +679,11 @@ public class BC21ADLib : MonoBehaviour
 	public void OpenURLAlert() {
 		Application.OpenURL(adInfoAlert.link);
 		PelraRaPlugin.Instance.appInstallReady(adInfoAlert.code, adInfoAlert.pkgName, ((STType)(adInfoAlert.type)).ToString());
+	}
+
+	public void OpenURLIngame() {
+		Application.OpenURL(adInfoIngame[0].link);
+		PelraRaPlugin.Instance.appInstallReady(adInfoIngame[0].code, adInfoIngame[0].pkgName, ((STType)(adInfoIngame[0].type)).ToString());
 	}
 
 	public void OpenURL(int idx = 0) {

@@ -158,6 +158,11 @@ public class BecomeParseServer : MonoBehaviour
 				{
 					Debug.Log( "LoadData IsFaulted : "+t.IsFaulted+" / LoadData Exception : "+t.Exception );
 				}
+				if( t.IsFaulted )
+				{
+					Debug.LogError("BecomeParse: LoadData Error Exception : "+t.Exception );
+					return;
+				}
 				
 				if( ExistParseObject( tableName ) )
 				{
@@ -211,7 +216,12 @@ public class BecomeParseServer : MonoBehaviour
 			
 			query.FirstOrDefaultAsync().ContinueWith(t =>
 			{
-				if ( t.Result != null)
+				if ( t.IsFaulted )
+				{
+					dataLoadFail( typeof(T).Name, null );
+					Debug.LogError("BecomeParse: LoadData FindKey Error Exception : "+t.Exception );
+				}
+				else if ( t.Result != null)
 				{
 					if( showDebugLogging )
 					{
@@ -259,8 +269,8 @@ public class BecomeParseServer : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Always answers through dataExist: true on a match, false on no match or when starting the
-	/// query throws.
+	/// Always answers through dataExist: true on a match, false on no match, a failed request or
+	/// when starting the query throws.
 	/// </summary>
 	public void isExistData<T>(T objects, string findKey, string findValue)
 	{
@@ -275,7 +285,7 @@ public class BecomeParseServer : MonoBehaviour
 			var query = ParseObject.GetQuery( tableName).WhereEqualTo( findKey, findValue );
 			query.FirstOrDefaultAsync().ContinueWith(t =>
 			{
-				if ( t.Result != null)
+				if ( !t.IsFaulted && t.Result != null)
 				{
 					Debug.Log( "ExistData IsFaulted : "+t.IsFaulted+" / LoadData Exception : "+t.Exception );					
     				dataExist( true );
@@ -309,7 +319,7 @@ public class BecomeParseServer : MonoBehaviour
 			var query = ParseObject.GetQuery( tableName).WhereEqualTo( findKey, findValue );
 			query.FirstOrDefaultAsync().ContinueWith(t =>
 			{
-				ParseObject objectResult = t.Result;
+				ParseObject objectResult = t.IsFaulted ? null : t.Result;
 				if ( objectResult != null)
 				{
 					// Writes the text "NULL", not a null value, into UserID of the first match.
@@ -379,10 +389,10 @@ public class BecomeParseServer : MonoBehaviour
 				{
 					foreach (var e in t.Exception.InnerExceptions)
 					{
-						// Only the first inner exception is logged, and the cast expects it to be
-						// a ParseException.
-						ParseException error = (ParseException) e;
-						Debug.LogError("BecomeParse: Error Code : [" + error.Code + "] Error Message : " + error.Message);
+						// Only the first inner exception is logged; one that is not a ParseException
+						// has no code.
+						ParseException error = e as ParseException;
+						Debug.LogError("BecomeParse: Error Code : [" + error?.Code + "] Error Message : " + e.Message);
 						break;
 					}
 				}
@@ -455,8 +465,8 @@ public class BecomeParseServer : MonoBehaviour
 				{	
 					foreach (var e in t.Exception.InnerExceptions)
 					{
-						ParseException error = (ParseException) e;
-						Debug.LogError("BecomeParse: Error Code : [" + error.Code + "] Error Message : " + error.Message);
+						ParseException error = e as ParseException;
+						Debug.LogError("BecomeParse: Error Code : [" + error?.Code + "] Error Message : " + e.Message);
 						break;
 					}
 				}

@@ -83,9 +83,10 @@ public class BecomeSNS : MonoBehaviour {
 
 	public void TwitterTextSend(string message) // 단순 메시지만 보낼 때
     { 
-		// The message is not kept. After login, OnTwitterAuth posts whatever TwitterImageSend last
-		// stored.
+		// The message is kept without an image, so OnTwitterAuth posts it as text after login.
 		if(!IsTwitterAuntifivated) {	
+			twitter_Image = null;
+			twitter_Message = message;
 			SPTwitter.Instance.AuthenticateUser();
 			return;
 		}
@@ -152,7 +153,8 @@ public class BecomeSNS : MonoBehaviour {
 			//	Logged in succesefully
 			IsTwitterAuntifivated = true;
 
-			TwitterImageSend(twitter_Message, twitter_Image);
+			if(twitter_Image == null) TwitterTextSend(twitter_Message);
+			else TwitterImageSend(twitter_Message, twitter_Image);
 			
 		}
 
@@ -184,8 +186,9 @@ public class BecomeSNS : MonoBehaviour {
 
 		if(!IsFacebookAuntifivated) {
 			
-			// Added before Login so the completion is caught. OnFacebookAuth removes it again, so
-			// each attempt holds one handler.
+			// Added before Login so the completion is caught. Removed first and again in
+			// OnFacebookAuth, so repeated attempts hold one handler.
+			SPFacebook.OnAuthCompleteAction -= OnFacebookAuth;
 			SPFacebook.OnAuthCompleteAction += OnFacebookAuth;
 			SPFacebook.Instance.Login();
 

@@ -143,9 +143,10 @@ public class Day7GlobalADManager : MonoBehaviour
             return;
 
         // A fresh load is requested on every call, and the coroutine then polls once per frame
-        // until it reports loaded.
+        // until it reports loaded. Stopping by name ends an earlier poll, so polls do not stack.
         mInterstitial.LoadAd(mRequest);
-        StartCoroutine(CheckADFront());
+        StopCoroutine("CheckADFront");
+        StartCoroutine("CheckADFront");
     }
 
     IEnumerator CheckADFront()

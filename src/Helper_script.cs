@@ -193,7 +193,7 @@ public class Helper_script : MonoBehaviour {
 
         Destroy(sp_Secretary[0].GetComponent<TweenAlpha>());
         Destroy(sp_Secretary[1].GetComponent<TweenAlpha>());
-        Destroy(sp_Secretary[1].GetComponent<TweenPosition>());
+        Destroy(sp_Secretary[0].GetComponent<TweenPosition>());
         Destroy(sp_Secretary[1].GetComponent<TweenPosition>());
 
     }

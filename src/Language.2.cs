@@ -292,7 +292,7 @@ public partial class Language : MonoBehaviour {
 	static public string[,] STUDY_ABILITY = {
 		{ "[7D502BFF]강화 비용이\n[CB692EFF]#% 감소한다.[-][-]", "[7D502BFF]재산 구매 비용이\n[CB692EFF]#% 감소한다.[-][-]", "[7D502BFF]버프 지속 시간이\n[CB692EFF]#% 증가한다.[-][-]",
 		  "[7D502BFF]크리티컬 확률이\n영구적으로 [CB692EFF]#% 증가한다.[-][-]", "[7D502BFF]피버타임 확률이\n영구적으로 [CB692EFF]#% 증가한다.[-][-]","[7D502BFF]보물상자 발견 확률이\n영구적으로 [CB692EFF]#% 증가한다.[-][-]", "[594DF0FF]공부 포인트 # 필요[-][-]"  },
-		{ "[7D502BFF]Strengthen cost decreases \n[CB692EFF]#%.[-][-]", "[7D502BFF]Property purchase cost decreases \n[CB692EFF]#%.[-][-]", "[7D502BFF]Buff sustaining time decreases \n[CB692EFF]#%.[-][-]",
+		{ "[7D502BFF]Strengthen cost decreases \n[CB692EFF]#%.[-][-]", "[7D502BFF]Property purchase cost decreases \n[CB692EFF]#%.[-][-]", "[7D502BFF]Buff sustaining time increases \n[CB692EFF]#%.[-][-]",
 		  "[7D502BFF]Critical possibility increases \n[CB692EFF]#% permanently.[-][-]","[7D502BFF]Fever time possibility increases \n[CB692EFF]#% permanently.[-][-]","[7D502BFF]Treasure box finding possibility increases \n[CB692EFF]#% permanently.[-][-]" , "[594DF0FF]Need # study point[-][-]" },
 		{ "[7D502BFF]強化費用が\n[CB692EFF]#%減少する[-][-]", "[7D502BFF]財産購入費用が\n[CB692EFF]#%減少する[-][-]", "[7D502BFF]バフの持続時間が\n[CB692EFF]#%増加する[-][-]", 
 		  "[7D502BFF]クリティカル確率が\n永久的に\n[CB692EFF]#%増加する[-][-]", "[7D502BFF]フィーバータイム確率が\n永久的に\n[CB692EFF]#%増加する[-][-]","[7D502BFF]お宝の箱発見確率が\n永久的に\n[CB692EFF]#%増加する[-][-]", "[594DF0FF]勉強ポイント#必要[-][-]"},
@@ -304,7 +304,7 @@ public partial class Language : MonoBehaviour {
 		  "[7D502BFF] La possibilité de double \n [CB692EFF]sera augmentée de #% en permanence.[-][-]", "[7D502BFF] La possibilité de Fever Time \n [CB692EFF]sera augmentée de #% en permanence. [-][-]", "[7D502BFF] La possibilité de la découverte de coffret de gemmes \n [CB692EFF]sera augmentée de #% en permanence.[-][-]", "[594DF0FF]Il nécessite # points d'études[-][-]"},
 		{ "[7D502BFF]Verstärkungskosten \n [CB692EFF]verringert bei #%.[-][-]", "[7D502BFF]Vermögen Einkaufskosten \n [CB692EFF]verringert bei #%.[-][-]", "[7D502BFF]Booster Dauer \n [CB692EFF]um #% erhöhen.[-][-]", 
 		  "[7D502BFF]Kritische Möglichkeit \n [CB692EFF]permanent erhöht um #%.[-][-]", "[7D502BFF]Fever time Wahrscheinlichkeit \n [CB692EFF]permanent erhöht um #% permanently.[-][-]", "[7D502BFF]Schatztruhe Fundrate \n [CB692EFF]permantent erhöht um #%.[-][-]", "[594DF0FF]# Lern-Punkte werden gebraucht[-][-]"},
-		{ "[7D502BFF]Costo de fortalecer \n [CB692EFF]disminuye un #%.[-][-]", "[7D502BFF]Costo de compra de propiedad \n [CB692EFF]disminuye un #%.[-][-]", "[7D502BFF]Tiempo mantenido de compañero \n [CB692EFF]disminuye un #%.[-][-]", 
+		{ "[7D502BFF]Costo de fortalecer \n [CB692EFF]disminuye un #%.[-][-]", "[7D502BFF]Costo de compra de propiedad \n [CB692EFF]disminuye un #%.[-][-]", "[7D502BFF]Tiempo mantenido de compañero \n [CB692EFF]incrementa un #%.[-][-]", 
 		  "[7D502BFF]Posibilidad crítica \n [CB692EFF]incrementa un #% permanentemente.[-][-]", "[7D502BFF]Posibilidad de tiempo de fiebre \n [CB692EFF]incrementa un #% permanentemente.[-][-]", "[7D502BFF]Posibilidad de encontrar caja del tesoro \n [CB692EFF]incrementa un #% permanentemente.[-][-]", "[594DF0FF]Requiere # puntos de estudio[-][-]"}
 	};
 
@@ -352,12 +352,12 @@ public partial class Language : MonoBehaviour {
 		  "[272525FF]Lors de la mise à niveau de @, \n [2C93E3FF]la durée de buff sera augmentée de #%[-]. \n Voulez-vous faire la mise à niveau? \n [C47232FF](Il nécessite & points d'études) [-][-]", 
 		  "[272525FF]Lors de la mise à niveau de @, \n [2C93E3FF]la possibilité de double sera augmentée de #%[-] en permanence. \n Voulez-vous faire la mise à niveau? \n [C47232FF](Il nécessite & points d'études) [-][-]", 
 		  "[272525FF]Lors de la mise à niveau de @, \n [2C93E3FF] la possibilité de Fever Time sera augmentée de #%[-] en permanence. \n Voulez-vous faire la mise à niveau? \n [C47232FF](Il nécessite & points d'études) [-][-]", 
-		  "[272525FF]Lors de la mise à niveau de @, \n [2C93E3FF] la possibilité de découverte du coffret de gemmes \n sera augmentée de #%[-] en permanence.\n Voulez-vous faire la mise à niveau? \n [C47232FF]](Il nécessite & points d'études) [-][-]"},
+		  "[272525FF]Lors de la mise à niveau de @, \n [2C93E3FF] la possibilité de découverte du coffret de gemmes \n sera augmentée de #%[-] en permanence.\n Voulez-vous faire la mise à niveau? \n [C47232FF](Il nécessite & points d'études) [-][-]"},
 		{ "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]sind die Verstärkungkosten verringert um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]",  
 		  "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]sind die Vermögen Einkaufskosten verringert um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]", 
 		  "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]ist die Booster Dauer erhöht um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]", 
 		  "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]ist die Kritische Möglichkeit permanent erhöht um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]", 
-		  "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]sind die Verstärkungkosten verringert um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]", 
+		  "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]ist die Fever time Wahrscheinlichkeit permanent erhöht um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]", 
 		  "[272525FF]Nach der Verbesserung  @, \n [2C93E3FF]ist die Schatztruhe Fundrate permanent erhöht um #%.[-] \n Möchtest du es Verbessern? \n [C47232FF](Braucht & Lern-Punkte)[-][-]"},
 		{ "[272525FF]Después de mejorar @, \n [2C93E3FF]el costo de fortalecer disminuye un #%.[-] \n ¿Quieres mejorar? \n [C47232FF](Requiere & puntos de estudio)[-][-]", 
 		  "[272525FF]Después de mejorar @, \n [2C93E3FF]el costo de compra de propiedad disminuye un #%.[-] \n ¿Quieres mejorar? \n [C47232FF](Requiere & puntos de estudio)[-][-]", 
@@ -412,7 +412,7 @@ public partial class Language : MonoBehaviour {
 		{ "黃金帽子", "黃金夾克", "黃金褲子", "黃金皮帶", "黃金手套", "黃金鞋子" },
 		{ "黄金帽", "黄金外套", "黄金裤", "黄金腰带", "黄金皮夹", "黄金鞋" },
 		{ "Chapeau d'or", "Veste d'or", "Pantalons d'or", "Ceinture d'or", "Gants d'or", "Chaussures d'or" },
-		{ "Goldender Hut", "Goldende Mütze", "Goldende Hose", "Goldener Gürtel", "Goldende Handschuhe", "Goldene Schuhe" },
+		{ "Goldender Hut", "Goldene Jacke", "Goldende Hose", "Goldener Gürtel", "Goldende Handschuhe", "Goldene Schuhe" },
 		{ "Sombrero Dorado", "Chaqueta Dorada", "Pantalones Dorados", "Cinturón Dorado", "Guantes Dorados", "Zapatos Dorados" },
 	};
 
@@ -455,7 +455,7 @@ public partial class Language : MonoBehaviour {
 		  "* 착용해제 시에도 효과가 적용됩니다." },
 		{ "[272525FF]When purchasing golden hat, [2C93E3FF]\n amount of money obtained increases 50%[-].\n Do you want to purchase it?[-]",
 		  "[272525FF]When purchasing golden jacket, [2C93E3FF]\n it produces 2 units of money[-] at once.\n Do you want to purchase it?[-]", 
-		  "[272525FF]When purchasing golden belt, [2C93E3FF]\n it produces 2 treasure boxes[-] at once.\n Do you want to purchase it?[-]",
+		  "[272525FF]When purchasing golden pants, [2C93E3FF]\n it produces 2 treasure boxes[-] at once.\n Do you want to purchase it?[-]",
 		  "[272525FF]When purchasing golden belt, [2C93E3FF]\n it makes you obtain 2 gems[-] at once.\n Do you want to purchase it?[-]",
 		  "[272525FF]When purchasing golden gloves, [2C93E3FF]\n the work speed gets \n 1second[-] faster permanently.\n Do you want to purchase it?[-]",
 		  "[272525FF]When purchasing golden shoes, [2C93E3FF]\n amount of \n money obtained increases 100%[-].\n Do you want to purchase it?[-]",
@@ -493,7 +493,7 @@ public partial class Language : MonoBehaviour {
 		  "[272525FF]Nach dem Kauf der goldenen Hose, \n erhalten Sie [2C93E3FF] Schatztruhen auf einmal.[-] \n Möchten Sie es kaufent?[-]",
 		  "[272525FF]Nach dem Kauf des goldenen Gürtels, \n erhalten Sie [2C93E3FF]zwei Kristalle auf einmal.[-] \n Möchten Sie es kaufen?[-]",
 		  "[272525FF]Nach dem Kauf der goldenen Handschuhe, \n [2C93E3FF]wird die Arbeitsgeschwindigkeit \n permanent um eine Sekunde schneller.[-] \n Möchten Sie es kaufen?[-]",
-		  "[272525FF]After purchasing a pair of Golden Shoes,[2C93E3FF] \n amount of \n money obtained increases by 100%[-]. \n Möchten Sie es kaufen?[-]",
+		  "[272525FF]Nach dem Kauf der goldenen Schuhe, \n erhöht sich die Menge [2C93E3FF]des erhaltenen Geldes \n um 100%[-]. \n Möchten Sie es kaufen?[-]",
 		  "*Dieser Effekt bleibt auch wenn die Gegenstände nicht getragen werden." },
 		{ "[272525FF]Después de comprar un Sombrero Dorado, \n la cantidad de [2C93E3FF]dinero obtenido incrementa un 50%[-]. \n ¿Quieres comprarlo?[-]",
 		  "[272525FF]Después de comprar una Chaqueta Dorada, \n produce [2C93E3FF]2 unidades de dinero a la vez.[-] \n ¿Quieres comprarla?[-]",
@@ -525,14 +525,14 @@ public partial class Language : MonoBehaviour {
 	/// contain it.
 	/// </summary>
 	static public string[,] SHOP_PREMIUM_NAME = {
-		{ "여비서 미스L + 550보석", "공부 포인트 500p + 1,000보석", "황금 장비 패키지", "정규직 #종 세트"},
-		{ "Woman Secretary Ms. L + 550 Gems", "500 Study Points +1,000 Gems", "Gold Equipment Package", "Set Of 6 Kinds Of Regulars" },
-		{ "女性秘書ミスL＋550宝石", "勉強ポイント500p＋1,000宝石", "黄金装備セット", "正社員 6種セット" },
-		{ "女秘書Ms.L+550寶石", "學習Point 500p+1,000寶石", "黃金裝備組合包", "正職員工6種Set" },
-		{ "女秘书L小姐 + 550宝石", "学习点数 500p + 1,000宝石", "黄金配件泡组", "正职6件套" },
-		{ "Secrétaire particulière Mlle.L + 550 gemmes", "500 points d'études +1 000 gemmes", "Ensemble d'équipment d'or", "Ensemble de 6 sortes d'employés en CDI" },
-		{ "Sekretärin Frau L. + 550 Kristalle", "500 Lern-Punkte + 1000 Kristalle", "Goldenes Ausrüstungspaket", "Packet mit 6 Arten von Festangestellen" },
-		{ "Secretaria Srita. L + 550 Gemas", "500 Puntos de Estudio + 1,000 Gemas", "Paquete de Equipo de Oro", "Conjunto de 6 Tipos de Regulares" },
+		{ "여비서 미스L + 550보석", "공부 포인트 500p + 2,000보석", "황금 장비 패키지", "정규직 #종 세트"},
+		{ "Woman Secretary Ms. L + 550 Gems", "500 Study Points +2,000 Gems", "Gold Equipment Package", "Set Of 6 Kinds Of Regulars" },
+		{ "女性秘書ミスL＋550宝石", "勉強ポイント500p＋2,000宝石", "黄金装備セット", "正社員 6種セット" },
+		{ "女秘書Ms.L+550寶石", "學習Point 500p+2,000寶石", "黃金裝備組合包", "正職員工6種Set" },
+		{ "女秘书L小姐 + 550宝石", "学习点数 500p + 2,000宝石", "黄金配件泡组", "正职6件套" },
+		{ "Secrétaire particulière Mlle.L + 550 gemmes", "500 points d'études +2 000 gemmes", "Ensemble d'équipment d'or", "Ensemble de 6 sortes d'employés en CDI" },
+		{ "Sekretärin Frau L. + 550 Kristalle", "500 Lern-Punkte + 2000 Kristalle", "Goldenes Ausrüstungspaket", "Packet mit 6 Arten von Festangestellen" },
+		{ "Secretaria Srita. L + 550 Gemas", "500 Puntos de Estudio + 2,000 Gemas", "Paquete de Equipo de Oro", "Conjunto de 6 Tipos de Regulares" },
 	};
 
 	/// <summary>
@@ -651,7 +651,7 @@ public partial class Language : MonoBehaviour {
 	/// </summary>
 	static public string[,] SHOP_HELPER_PACKAGE_EX = {
 		{ "조력자 여비서 미스L과\n550보석을 한번에!", "조력자 운전사 미스터K와\n1,100보석을 한번에!", "조력자 비서실장 미스터J와\n3,450보석을 한번에!", "조력자 변호사 미스터P와\n5,900보석을 한번에!", "조력자 해결사 미스터X와\n12,500보석을 한번에!" },
-		{ "Assistant woman secretary Ms. L and\n550 gems at once!", "Assistant driver Mr.J and\n1,100 gems at once!", "Assistant chief secretary Mr.P and\n3,450 gems at once!", "Assistant lawyer Mr.P and\n5,900 gems at once!", "Assistant problem solver Mr.X and\n 12,500 gems at once!"  },
+		{ "Assistant woman secretary Ms. L and\n550 gems at once!", "Assistant driver Mr.K and\n1,100 gems at once!", "Assistant chief secretary Mr.J and\n3,450 gems at once!", "Assistant lawyer Mr.P and\n5,900 gems at once!", "Assistant problem solver Mr.X and\n 12,500 gems at once!"  },
 		{ "助力者である\n秘書ミスLと\n550宝石をいっきに！", "助力者である\n運転手ミスターKと\n1,100宝石をいっきに！","助力者である\n秘書室長ミスターJと\n3,450宝石をいっきに！","助力者である\n弁護士ミスターPと\n5,900宝石をいっきに！", "助力者である\n万能解決ミスターXと\n12,500宝石をいっきに！" },
 		{ "一次獲得助手女秘書Ms.L\n和寶石550個!", 
 		  "一次獲得助手司機\nMr.K\n和寶石1,100個!", 
@@ -678,7 +678,7 @@ public partial class Language : MonoBehaviour {
 		{ "一次獲得助手[ff81a8]女秘書Ms.L[-]和[52ffc1]寶石550個[-]!", "一次獲得助手[ff81a8]司機Mr.K[-]和[52ffc1]寶石1,100個[-]!", "一次獲得助手[ff81a8]秘書長Mr.J[-]和[52ffc1]寶石3,450個[-]!", "一次獲得助手[ff81a8]律師Mr.P[-]和[52ffc1]寶石5,900個[-]!", "一次獲得助手[ff81a8]終結者Mr.X[-]和[52ffc1]寶石12,500個[-]!" },
 		{ "一次获得助手[ff81a8]秘书L小姐[-]和[52ffc1]550宝石[-]！", "一次获得助手[ff81a8]司机K先生[-]和[52ffc1]1,100宝石[-]！", "一次获得助手[ff81a8]秘书室长J先生[-]和[52ffc1]3,450宝石[-]！", "一次获得助手[ff81a8]辩护师P先生[-]和[52ffc1]5,900宝石[-]！", "一次获得助手[ff81a8]协调师X先生[-]和[52ffc1]12,500宝石[-]！" },
 		{ "Assistant [ff81a8]Scrétaire particulière Mlle.L[-] et [52ffc1]550 gemmes[-] en même temps!", "Assistant [ff81a8]driver Mr.K[-] et [52ffc1]1 100 gemmes[-] en même temps!", "Assistant [ff81a8]Chef de secrétariat Mr.J[-] et [52ffc1]3 450 gemmes[-] en même temps!", "Assistant [ff81a8]Avocat Mr.P[-] et [52ffc1]5 900 gemmes[-] en même temps!", "Assistant [ff81a8]Dénoueur de problème Mr.X[-] et [52ffc1]12 500 gemmes[-] en même temps!" },
-		{ "Erhalten Sie den Assistentenin [ff81a8]Sekretärin Frau L[-] und [52ffc1]550 Kristalle[-] auf einmal!", "Erhalten Sie den Assistenten [ff81a8]Fahrer Herr. K[-] und [52ffc1]1,100 Kristalle-] auf einmal!", "Erhalten Sieden  Assistenten [ff81a8]Chefsekretär Herr. J[-] und [52ffc1]3,450 Kristalle-] auf einmal!", "Erhalten Sie den Assistenten [ff81a8]Rechtsanwalt Herr. P[-] and [52ffc1]5,900 Kristalle-] auf einmal!", "Erhalten Sie den Assistenten [ff81a8]Problemlöser Herr. X[-] and [52ffc1]12,500 Kristalle-] auf einmal!" },
+		{ "Erhalten Sie den Assistentenin [ff81a8]Sekretärin Frau L[-] und [52ffc1]550 Kristalle[-] auf einmal!", "Erhalten Sie den Assistenten [ff81a8]Fahrer Herr. K[-] und [52ffc1]1,100 Kristalle[-] auf einmal!", "Erhalten Sieden  Assistenten [ff81a8]Chefsekretär Herr. J[-] und [52ffc1]3,450 Kristalle[-] auf einmal!", "Erhalten Sie den Assistenten [ff81a8]Rechtsanwalt Herr. P[-] and [52ffc1]5,900 Kristalle[-] auf einmal!", "Erhalten Sie den Assistenten [ff81a8]Problemlöser Herr. X[-] and [52ffc1]12,500 Kristalle[-] auf einmal!" },
 		{ "¡Consigue al Asistente [ff81a8]Secretaria Srita. L[-] y [52ffc1]550 Gemas[-] a la vez!", "¡Consigue al Asistente [ff81a8]Conductor Sr. K[-] y [52ffc1]1,100 Gemas[-] a la vez!", "¡Consigue al Asistente [ff81a8]Secretario en Jefe Sr. J[-] y [52ffc1]3,450 Gemas[-] a la vez!", "¡Consigue al Asistente [ff81a8]Abogado Sr. P[-] y [52ffc1]5,900 Gemas[-] a la vez!", "¡Consigue al Asistente [ff81a8]Solucionador de Problemas Sr. X[-] y [52ffc1]12,500 Gemas[-] a la vez!" },
 	};
 	/// <summary>
@@ -925,7 +925,7 @@ public partial class Language : MonoBehaviour {
 		  "[272525FF]Strengthening the welfare\n will increase critical possibility in [2C93E3FF]1%[-].\n Do you want to process the strengthening?[-]",
 		  "[272525FF]Strengthening flattering\n will fever time possibility in [2C93E3FF]1%[-].\n Do you want to process the strengthening?[-]",
 		  "[272525FF]Do you want to \n hire [2C93E3FF]one[-] irregular worker?[-]", 
-		  "[272525FF]Do you want to \n hire [2C93E3FF]one[-] iregular worker?[-][BF1D1DFF](He obtains twice more money than an irregular worker.)[-][-]" },
+		  "[272525FF]Do you want to \n hire [2C93E3FF]one[-] regular worker?[-][BF1D1DFF](He obtains twice more money than an irregular worker.)[-][-]" },
 		{ "[272525FF]金庫を強化すると\n最大[2C93E3FF]#[-]円を\nセーブします。強化しますか？[-]", 
 		  "[272525FF]業務能力を強化すると\n1回に[2C93E3FF]#[-]円を獲得します。\n強化しますか？[-]", 
 		  "[272525FF]業務速度を強化すると\nお金の生産速度が[2C93E3FF]5%[-]増加します。\n強化しますか？[-]",
@@ -958,7 +958,7 @@ public partial class Language : MonoBehaviour {
 		  "[272525FF]Möchtst du [2C93E3FF]1[-] Festangestellen einstellen?[-] \n [BF1D1DFF](Ein Festangestellter verschafft doppelt soviel Geld wie ein Teilzeitangestellten.)[-][-]" },
 		{ "[272525FF]Fortalecer la seguridad \n te permitirá ahorrar el máximo de [2C93E3FF]#[-]Euros. \n ¿Quieres fortalecerla?[-]",
 		  "[272525FF]Fortalecer la habilidad de trabajo \n te permitira ganar [2C93E3FF]#[-]Euros a la vez. \n ¿Quieres fortalecerla?[-]",
-		  "[272525FF]Fortalecer la habilidad de trabajo \n incrementará la velocidad de producción de dinero un [2C93E3FF]5%[-]. \n ¿Quieres fortalecerla?[-]",
+		  "[272525FF]Fortalecer la velocidad de trabajo \n incrementará la velocidad de producción de dinero un [2C93E3FF]5%[-]. \n ¿Quieres fortalecerla?[-]",
 		  "[272525FF]Fortalecer la personalidad \n incrementará la posibilidad de obtención de cajas del tesoro un [2C93E3FF]10%[-]. \n ¿Quieres fortalecerla?[-]",
 		  "[272525FF]Fortalecer el bienestar \n incrementará la posibilidad crítica un [2C93E3FF]1%[-]. \n ¿Quieres fortalecerlo?[-]",
 		  "[272525FF]Fortalecer la adulación \n incrementará la posibilidad de tiempo de fiebre un [2C93E3FF]1%[-]. \n ¿Quieres fortalecerla?[-]",
@@ -1008,7 +1008,7 @@ public partial class Language : MonoBehaviour {
 		"[000000][2F95E3FF]短い動画を視聴[-]して\n[2F95E3FF]フィーバータイム[-]を楽しみますか？[-]",
 		"[000000][2F95E3FF]要觀看一段廣告[-]後\n享受[2F95E3FF]Fever Time[-]嗎?[-]",
 		"[000000]要不要[2F95E3FF]观看短片[-]\n享受[2F95E3FF]狂热时段[-]吗？[-]",
-		"[000000][2F95E3FF]Pourquoi pas regarder une vidéo [-] \n et profiter de [2F95E3FF]Fever time?[-]",
+		"[000000][2F95E3FF]Pourquoi pas regarder une vidéo [-] \n et profiter de [2F95E3FF]Fever time?[-][-]",
 		"[000000]Wieso schauen wir uns  [2F95E3FF]nicht diese kurze Video an[-] \n und genießen  [2F95E3FF]Fever time[-]?[-]",
 		"[000000]¿Porqué no [2F95E3FF]vemos un video corto[-] \n y disfrutamos un [2F95E3FF]tiempo de fiebre[-]?[-]"
 	};
@@ -1448,8 +1448,8 @@ public partial class Language : MonoBehaviour {
 		{ "お金 #回 拾う", "お金 # 集める", "フィーバータイム#回 楽しむ", "お宝箱 #回 開ける", "全ての1日業績完了", "無料チャージ 利用する", "短い動画を見る" },
 		{ "撿了#次錢", "賺到#錢", "享受了#次Fever Time", "打開了#次寶物箱", "完成所有每日成就", "利用免費加值站", "觀看一段廣告" },
 		{ "捡金币#次", "收集金币#", "享受狂热时段#次", "打开宝物箱#次", "完成所有每日成就", "使用免费加值站", "观看短片" },
-		{ "Ramasser de l'argent pour # fois", "Gagner de l'argent pour # fois", "Profiter de Fever Time pour # fois", "Ouvrir le coffret d'or pour # fois", "Toutes les tâches journalières sont accomplies.", "Aller au centre de rechargement gratuit", "Regarder une vidéo courte" },
-		{ "Geld #mal einsammeln", "Geld #mal sammeln", "Fever Time #mal genießen", "Schatztruhe #mal öffnen", "Alle täglichen Errungenschaften vollendet", "Kostenlose Aufladestation verwenden", "Kurzes Video anschauen" },
+		{ "Ramasser de l'argent pour # fois", "Gagner # d'argent", "Profiter de Fever Time pour # fois", "Ouvrir le coffret d'or pour # fois", "Toutes les tâches journalières sont accomplies.", "Aller au centre de rechargement gratuit", "Regarder une vidéo courte" },
+		{ "Geld #mal einsammeln", "# Geld sammeln", "Fever Time #mal genießen", "Schatztruhe #mal öffnen", "Alle täglichen Errungenschaften vollendet", "Kostenlose Aufladestation verwenden", "Kurzes Video anschauen" },
 		{ "Recolectar de Dinero # Veces", "Juntar # de Dinero", "Disfrutar Tiempo de Fiebre por # Veces", "Abrir Caja del Tesoro # Veces", "Todos los Logros Diarios Conseguidos", "Usar Centro de Carga Gratuito", "Ver Video Corto" }
 	};
 

@@ -342,17 +342,17 @@ public class Main_script : BCScene
 			this.mVideoBuffCoolTime[i] = Prefs.GetInt(var3, 0);
 			if (this.mBuffTime_buy[i] > this.NowTime() + 11000)
 			{
-				Prefs.SetInt(var, this.NowTime() + this.Buff_TimeUp(3600));
+				Prefs.SetInt(var, this.NowTime() + 3600 + this.Buff_TimeUp(3600));
 				this.mBuffTime_buy[i] = this.NowTime() + 3600 + this.Buff_TimeUp(3600);
 			}
 			if (this.mBuffTime_video[i] > this.NowTime() + 11000)
 			{
-				Prefs.SetInt(var2, this.NowTime() + this.Buff_TimeUp(600));
+				Prefs.SetInt(var2, this.NowTime() + 600 + this.Buff_TimeUp(600));
 				this.mBuffTime_video[i] = this.NowTime() + 600 + this.Buff_TimeUp(600);
 			}
 			if (this.mVideoBuffCoolTime[i] > this.NowTime() + 11000)
 			{
-				Prefs.SetInt(var3, this.NowTime() + this.Buff_TimeUp(600));
+				Prefs.SetInt(var3, this.NowTime() + 600 + this.Buff_TimeUp(600));
 				this.mVideoBuffCoolTime[i] = this.NowTime() + 600 + this.Buff_TimeUp(600);
 			}
 			if (this.mBuffTime_buy[i] < 0)
@@ -1998,7 +1998,7 @@ public class Main_script : BCScene
 
 	/// <summary>
 	/// Offerwall points are paid as jewels. The achievement update waits 1 s, then checks whether
-	/// the top popup is an open achievement popup.
+	/// the top popup, if any is open, is an open achievement popup.
 	/// </summary>
 	public void OfferwallSuccess(int point)
 	{
@@ -2012,8 +2012,8 @@ public class Main_script : BCScene
 		yield return new WaitForSeconds(1f);
 		Singleton<Achievement_script>.Instance.setFreeBonus();
 		GameObject ob_bg = Main_script.Instance.ob_popup.transform.FindChild("sp_bg").gameObject;
-		GameObject popup = ob_bg.transform.GetChild(ob_bg.transform.childCount - 1).gameObject;
-		if (popup.name.Contains("prefab_achievement_popup") && popup.activeSelf)
+		GameObject popup = ob_bg.transform.childCount > 0 ? ob_bg.transform.GetChild(ob_bg.transform.childCount - 1).gameObject : null;
+		if (popup != null && popup.name.Contains("prefab_achievement_popup") && popup.activeSelf)
 		{
 			popup.GetComponent<Achievement_popup>().BonusAchievement();
 		}

@@ -273,8 +273,8 @@ public static string STUDY_POINT_SUM = "study_point_sum";
     }
 
     /// <summary>
-    /// An empty result stands for missing, too short or hash mismatch. A stored empty string
-    /// therefore also reads back as each Get method's default.
+    /// An empty result stands for missing, undecryptable, too short or hash mismatch. A stored
+    /// empty string therefore also reads back as each Get method's default.
     /// </summary>
     static string GetSecurityValue(string key)
     {
@@ -284,7 +284,9 @@ public static string STUDY_POINT_SUM = "study_point_sum";
         if(string.IsNullOrEmpty(cipher))
             return string.Empty;
         
-        string orignal = Decrypt(cipher);
+        string orignal;
+        try { orignal = Decrypt(cipher); }
+        catch (Exception) { return string.Empty; }
         
         // Plaintext shorter than 32 characters cannot hold the trailing hash.
         if(_hashLen > orignal.Length)

@@ -65,12 +65,12 @@ public class Property_script : BCScene
     }
     void OnEnable()
     {
-        StartCoroutine(SecondGold());
+        StartCoroutine("SecondGold");
     }
 
     void OnDisable()
     {
-        StopCoroutine(SecondGold());
+        StopCoroutine("SecondGold");
     }
 
     public void onClick_button(GameObject _button)

@@ -20,6 +20,7 @@ public class TimeEventManager : SA.Pattern.Singleton<TimeEventManager> {
 
 	private bool getIdSuccess = false;
 	private int getIdRetry = 0;
+	private Coroutine getIdRetryRoutine = null;
 	
 	private bool checkSuccess = false;
 	private int checkRetry = 0;
@@ -38,7 +39,15 @@ public class TimeEventManager : SA.Pattern.Singleton<TimeEventManager> {
         if (PlayerPrefs.HasKey(BecomeUserIDKey)) {
             Instance.userID = PlayerPrefs.GetString(BecomeUserIDKey);
         } else {
+            Instance.getIdSuccess = false;
+            Instance.getIdRetry = 0;
             yield return StartCoroutine(getBecomeID_Process());
+            // A failed request starts its retry from its finally block; each retry is awaited in turn.
+            while(Instance.getIdRetryRoutine != null) {
+                Coroutine retry = Instance.getIdRetryRoutine;
+                Instance.getIdRetryRoutine = null;
+                yield return retry;
+            }
         }
 	}
 
@@ -83,7 +92,7 @@ public class TimeEventManager : SA.Pattern.Singleton<TimeEventManager> {
 			if (!Instance.getIdSuccess) {
 				if (getIdRetry < retryTime) {
 					getIdRetry++;
-					StartCoroutine(Instance.getBecomeID_Process());
+					Instance.getIdRetryRoutine = StartCoroutine(Instance.getBecomeID_Process());
 				} else {
 					Debug.LogError("TimeEventManager getBecomeID_Process. over retry");
 					if(Instance.OnConnectionFailed != null) Instance.OnConnectionFailed();
@@ -174,7 +183,7 @@ public class TimeEventManager : SA.Pattern.Singleton<TimeEventManager> {
 	}
 
 	void ConfirmEvent(string url) {
-		Instance.confirmTryDict.Add(url, 0);
+		Instance.confirmTryDict[url] = 0;
 		StartCoroutine(Instance.ConfirmEvent_Process(url));
 	}
 

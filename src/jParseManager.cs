@@ -23,9 +23,9 @@ public class jParseManager : MonoBehaviour
     		Destroy( gameObject );
     		return;
     	}
-		// FindObjectOfType can return null when no instance exists, and that case is logged as an
-		// error.
-		s_instance = (jParseManager)FindObjectOfType(typeof(jParseManager));
+		// The first instance to wake takes the place, so a second one finds it taken and is
+		// destroyed.
+		s_instance = this;
 		
 		if( s_instance == null ) 
 			Debug.LogError("an instance of "+typeof(jParseManager)+"is need in the scene, but ther is none.");

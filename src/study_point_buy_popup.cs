@@ -40,12 +40,12 @@ public class study_point_buy_popup : BCLayer {
     }
 
     /// <summary>
-    /// Slider callback; a value of 0 is pushed up to 0.01 so the minimum purchase is 1 point out of
-    /// 100.
+    /// Slider callback; a value below 0.01 is pushed up to 0.01 so the minimum purchase is 1 point
+    /// out of 100.
     /// </summary>
     public void studyPointBuyNumber(GameObject progressBar)
     {
-        if (progressBar.GetComponent<UISlider>().value == 0)
+        if (progressBar.GetComponent<UISlider>().value < 0.01f)
         {
             progressBar.GetComponent<UISlider>().value = 0.01f;
         }

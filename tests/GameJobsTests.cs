@@ -98,11 +98,17 @@ public class GameJobsTests
 	[Fact]
 	public void Job05_TreasureBox_TapPaysAJewelAndCounts()
 	{
-		InGame(() => Prefs.SetInt(Prefs.REINFORCE_LEVEL + "3", 10));
+		InGame(() =>
+		{
+			Prefs.SetInt(Prefs.REINFORCE_LEVEL + "3", 10);
+			Prefs.SetString(Prefs.DAY_DATE, DateTime.Today.ToString());
+			Prefs.SetInt(Prefs.DAY_TREASURE_BOX, 4);
+		});
 		Wait(13.2f);
 		Tap("0_box");
 		Assert.Equal(1, Save.jewel);
-		Assert.Equal(1, Prefs.GetInt(Prefs.DAY_TREASURE_BOX));
+		Assert.Equal(5, Prefs.GetInt(Prefs.DAY_TREASURE_BOX));
+		Assert.Equal(Language.ACHIEVEMENT_COMP_MENT[1, 3].Replace("#", "5"), SA.Pattern.Singleton<Achievement_script>.Instance.Label_ment.text);
 		Assert.Equal(1, Save.accrue_achievement[Prefs.ACCRUE_ACHIEVEMENT + "teasureBox"]);
 		NoErrors();
 	}
@@ -123,7 +129,7 @@ public class GameJobsTests
 		Tap("btn_reinforce2");
 		Tap("btn_iden");
 		Assert.True(Shown("prefab_jewel_lack_popup(Clone)"));
-		Tap("btn_iden", 1.5f);
+		Tap("btn_iden", 2.5f);
 		Assert.Equal(10, Save.jewel);
 		Tap("btn_reinforce2");
 		Tap("btn_iden");
@@ -225,6 +231,10 @@ public class GameJobsTests
 		Tap("btn_property2");
 		Tap("btn_iden");
 		Assert.Equal(200, Save.gold);
+		Property_script property = Find<Property_script>("PropertyScene");
+		Player.Run(() => { property.enabled = false; property.enabled = true; });
+		Wait(2.5f);
+		Assert.InRange(Save.gold, 240, 260);
 		NoErrors();
 	}
 
@@ -382,6 +392,14 @@ public class GameJobsTests
 		InGame(data: Data);
 		Tap("btn_set");
 		Assert.Equal(0.3f, Find<UISlider>("bgm_ProgressBar").value);
+		int posts = 0;
+		Action posted = () => posts++;
+		BecomeSNS.TwitterPostFinished += posted;
+		typeof(BecomeSNS).GetField("IsTwitterAuntifivated", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).SetValue(null, false);
+		Player.Run(() => BecomeSNS.Instance.TwitterTextSend("hello"));
+		Wait(0.5f);
+		BecomeSNS.TwitterPostFinished -= posted;
+		Assert.Equal(1, posts);
 		NoErrors();
 	}
 
@@ -495,6 +513,22 @@ public class GameJobsTests
 		Example.Host.RealTime(2f);
 		Assert.Equal(30, Save.jewel);
 		Assert.Equal(5000, Save.gold);
+		Boot();
+		TimeEventManager events = SA.Pattern.Singleton<TimeEventManager>.Instance;
+		Until(() => events.userID.Length > 0);
+		events.DeleteBecomeUserID();
+		Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:9");
+		bool failed = false, failedBeforeResume = false, done = false;
+		events.OnConnectionFailed += () => failed = true;
+		System.Collections.IEnumerator FetchId()
+		{
+			yield return events.StartCoroutine(events.getBecomeUserID());
+			failedBeforeResume = failed;
+			done = true;
+		}
+		Player.Run(() => events.StartCoroutine(FetchId()));
+		Until(() => done);
+		Assert.True(failedBeforeResume);
 	}
 
 	[Fact]
@@ -576,6 +610,11 @@ public class GameJobsTests
 			Assert.Equal(index, Strings.LANGUAGE_TYPE);
 			Assert.Equal("p01_title" + suffix, Find<UISprite>("sp_title").spriteName);
 			Assert.Equal(stock, SA.Pattern.Singleton<xmlData_script>.Instance.propertyName_Data(0));
+			Assert.Contains("2", Language.SHOP_PREMIUM_NAME[index, 1].Replace("500", ""));
 		}
+		Assert.Contains("Fever", Language.STUDY_ABILITY_POPUP[6, 4]);
+		Assert.Contains("increases", Language.STUDY_ABILITY[1, 2]);
+		Assert.Contains("incrementa", Language.STUDY_ABILITY[7, 2]);
+		Assert.DoesNotContain("mal", Language.ACHIEVEMENT_NAME[6, 1]);
 	}
 }

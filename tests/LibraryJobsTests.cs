@@ -35,8 +35,8 @@ public class LibraryJobsTests
 		Assert.False(Shown("icon_main"));
 		Tap("btn_EndPort");
 		Until(() => Find<Transform>("end_port/list")?.childCount == 3);
-		Tap("end_port/list/0");
-		Assert.StartsWith("market://details?id=com.example.", Application.OpenedUrls.Last());
+		Tap("end_port/list/2");
+		Assert.Equal("market://details?id=com.example.golf", Application.OpenedUrls.Last());
 		Tap("btn_cancel");
 		Assert.False(Shown("end_port"));
 		PelraRaPlugin.Instance.setAdFree();
@@ -90,6 +90,19 @@ public class LibraryJobsTests
 		Tap("LoadData", 0.2f);
 		Assert.NotSame(cached, BecomeParseServer.Instance.mParseObjDic["GameScore"]);
 		NoErrors();
+		File.WriteAllText(Environment.GetEnvironmentVariable("PARSE_DB"), "server error");
+		BecomeParseServer.dataLoadFail = (type, obj) => found = "failed";
+		exists = changed = null;
+		Player.Run(() =>
+		{
+			BecomeParseServer.Instance.LoadData(new GameScore(), "name", "TestUser");
+			BecomeParseServer.Instance.isExistData(new GameScore(), "name", "TestUser");
+			BecomeParseServer.Instance.ChangeData(new GameScore(), "name", "TestUser");
+		});
+		Wait(0.1f);
+		Assert.Equal("failed", found);
+		Assert.False(exists);
+		Assert.False(changed);
 	}
 
 	[Fact]

@@ -178,7 +178,14 @@ public class RulesTests
 	[Fact]
 	public void Achievements_AStepIsReachedOnceAndItsRewardClaimedOnce()
 	{
-		InGame(() => Prefs.SetLong(Prefs.ACCRUE_ACHIEVEMENT + "teasureBox", 1));
+		InGame(() =>
+		{
+			Prefs.SetLong(Prefs.ACCRUE_ACHIEVEMENT + "teasureBox", 1);
+			Prefs.SetLong(Prefs.ACCRUE_ACHIEVEMENT + "gold_accrue", Strings.ACCRUE_ACHIEVEMENT[1, 29, 0] - 5);
+			Prefs.SetInt(Prefs.ACCRUE_NUMBER + "gold_accrue", 29);
+		});
+		Call(() => Main_script.Instance.UserDatadSave("gold", 10L, false));
+		Assert.Equal(30, Save.accrue_number[Prefs.ACCRUE_NUMBER + "gold_accrue"]);
 		Call(() => InGame_script.Instance.TreasureBoxOpen());
 		Call(() => InGame_script.Instance.TreasureBoxOpen());
 		Assert.Equal(1, Save.accrue_number[Prefs.ACCRUE_NUMBER + "teasureBox"]);

@@ -133,7 +133,12 @@ namespace Parse
 			Store.All(className).Where(r => conditions.All(c => r.fields.TryGetValue(c.Key, out object v) && Equals(v?.ToString(), c.Value?.ToString())))
 				.Select(r => ParseObject.From(className, r));
 
-		public Task<T> FirstOrDefaultAsync() => Task.FromResult((T)Find().FirstOrDefault());
+		/// <summary>An error while reading the records comes back in the task, as a request's error does.</summary>
+		public Task<T> FirstOrDefaultAsync()
+		{
+			try { return Task.FromResult((T)Find().FirstOrDefault()); }
+			catch (Exception e) { return Task.FromException<T>(e); }
+		}
 
 		public Task<T> GetAsync(string objectId)
 		{

@@ -220,6 +220,7 @@ namespace UnityEngine
 		internal static void DestroyNow(Object o)
 		{
 			if (o is null || o.destroyed) return;
+			if (!(o is GameObject) && !(o is Component)) { o.destroyed = true; return; }
 			if (o is Component c && !(o is Transform))
 			{
 				if (c is MonoBehaviour m) Bury(m);
