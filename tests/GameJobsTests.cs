@@ -13,10 +13,10 @@ public class GameJobsTests
 	{
 		Boot(permission: false, setup: () => Prefs.SetLong(Prefs.JEWEL, 7));
 		Until(() => Shown("ob_acess"));
+		Until(() => SA.Pattern.Singleton<TimeManager>.Instance.isSuccess);
 		Wait(0.7f);
 		Tap("ob_acess");
 		Until(() => Scene == "IntroScene");
-		Until(() => SA.Pattern.Singleton<TimeManager>.Instance.isSuccess);
 		Assert.Equal(7, Save.jewel);
 		Assert.Equal("p01_title_ENG", Find<UISprite>("sp_title").spriteName);
 		Assert.Equal("Strength", Main_script.Instance.Label_tap_name[0].text);
