@@ -26,9 +26,6 @@ public class jParseManager : MonoBehaviour
 		// The first instance to wake takes the place, so a second one finds it taken and is
 		// destroyed.
 		s_instance = this;
-		
-		if( s_instance == null ) 
-			Debug.LogError("an instance of "+typeof(jParseManager)+"is need in the scene, but ther is none.");
 	}
 
 }

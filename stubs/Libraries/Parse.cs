@@ -37,6 +37,13 @@ namespace Parse
 		static readonly object gate = new object();
 		static string File => Environment.GetEnvironmentVariable("PARSE_DB") ?? Path.Combine(Application.persistentDataPath, "..", "parse-server.json");
 
+		/// <summary>A request's answer: its result, or its error in the task, as the service reports both.</summary>
+		internal static Task<R> Answer<R>(Func<R> request)
+		{
+			try { return Task.FromResult(request()); }
+			catch (Exception e) { return Task.FromException<R>(e); }
+		}
+
 		static Dictionary<string, Dictionary<string, Dictionary<string, JsonElement>>> Read() =>
 			System.IO.File.Exists(File)
 				? JsonSerializer.Deserialize<Dictionary<string, Dictionary<string, Dictionary<string, JsonElement>>>>(System.IO.File.ReadAllText(File))
@@ -98,11 +105,7 @@ namespace Parse
 			return (T)Convert.ChangeType(v, typeof(T));
 		}
 
-		public Task SaveAsync()
-		{
-			ObjectId = Store.Save(ClassName, ObjectId, fields);
-			return Task.CompletedTask;
-		}
+		public Task SaveAsync() => Store.Answer(() => ObjectId = Store.Save(ClassName, ObjectId, fields));
 
 		public static ParseQuery<ParseObject> GetQuery(string className) => new ParseQuery<ParseObject>(className);
 
@@ -133,20 +136,10 @@ namespace Parse
 			Store.All(className).Where(r => conditions.All(c => r.fields.TryGetValue(c.Key, out object v) && Equals(v?.ToString(), c.Value?.ToString())))
 				.Select(r => ParseObject.From(className, r));
 
-		/// <summary>An error while reading the records comes back in the task, as a request's error does.</summary>
-		public Task<T> FirstOrDefaultAsync()
-		{
-			try { return Task.FromResult((T)Find().FirstOrDefault()); }
-			catch (Exception e) { return Task.FromException<T>(e); }
-		}
+		public Task<T> FirstOrDefaultAsync() => Store.Answer(() => (T)Find().FirstOrDefault());
 
-		public Task<T> GetAsync(string objectId)
-		{
-			ParseObject o = Find().FirstOrDefault(x => x.ObjectId == objectId);
-			return o == null
-				? Task.FromException<T>(new ParseException(ParseException.ErrorCode.ObjectNotFound, "no results found for query"))
-				: Task.FromResult((T)o);
-		}
+		public Task<T> GetAsync(string objectId) => Store.Answer(() =>
+			(T)Find().FirstOrDefault(x => x.ObjectId == objectId) ?? throw new ParseException(ParseException.ErrorCode.ObjectNotFound, "no results found for query"));
 	}
 
 	public class ParseUser : ParseObject
@@ -156,20 +149,20 @@ namespace Parse
 		public string Password { set => fields["password"] = value; }
 		public string Email { get => fields.TryGetValue("email", out object v) ? (string)v : null; set => fields["email"] = value; }
 
-		public Task SignUpAsync()
+		public Task SignUpAsync() => Store.Answer(() =>
 		{
 			if (Store.All("_User").Any(r => Equals(r.fields["username"], Username)))
-				return Task.FromException(new ParseException(ParseException.ErrorCode.UsernameTaken, "username " + Username + " already taken"));
-			return SaveAsync();
-		}
+				throw new ParseException(ParseException.ErrorCode.UsernameTaken, "username " + Username + " already taken");
+			return ObjectId = Store.Save(ClassName, ObjectId, fields);
+		});
 
-		public static Task<ParseUser> LogInAsync(string username, string password)
+		public static Task<ParseUser> LogInAsync(string username, string password) => Store.Answer(() =>
 		{
 			var record = Store.All("_User").FirstOrDefault(r => Equals(r.fields["username"], username) && Equals(r.fields["password"], password));
-			if (record.id == null) return Task.FromException<ParseUser>(new ParseException(ParseException.ErrorCode.ObjectNotFound, "invalid login parameters"));
+			if (record.id == null) throw new ParseException(ParseException.ErrorCode.ObjectNotFound, "invalid login parameters");
 			var user = new ParseUser { ObjectId = record.id };
 			foreach (var f in record.fields) user.fields[f.Key] = f.Value;
-			return Task.FromResult(user);
-		}
+			return user;
+		});
 	}
 }
