@@ -7,7 +7,6 @@ public class JInGameXML : Singleton<JInGameXML>
 	{
 		// Files are looked up under DataXML/, so "Stats" becomes "DataXML/Stats".
 		string path = "DataXML/" + fileName;
-		List<DialogTable> result = XmlParser.Read<DialogTable>(path, false, false, false);
-		return result;
+		return XmlParser.Read<DialogTable>(path, false, false, false);
 	}
 }

@@ -32,10 +32,8 @@ public class xmlData_script : SA.Pattern.Singleton<xmlData_script> {
 
             long[] Gold_Max = { d.gold_box_max_1, d.gold_box_max_2, d.gold_box_max_3, d.gold_box_max_4, d.gold_box_max_5, d.gold_box_max_6, d.gold_box_max_7, d.gold_box_max_8, d.gold_box_max_9, d.gold_box_max_10 };
 
-            int class_L = (int)SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.class_Level;//유저의 클레스레벨을 읽어옴!!
-            long Gold_Box_Max = Gold_Max[class_L];
-
-		return Gold_Box_Max;	
+            int class_L = SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.class_Level;//유저의 클레스레벨을 읽어옴!!
+		return Gold_Max[class_L];
 	}
 
 
@@ -53,9 +51,7 @@ public class xmlData_script : SA.Pattern.Singleton<xmlData_script> {
         // two sources must stay in sync.
         int class_L = Prefs.GetInt(Prefs.CLASSE_LEVEL, 0);
 
-        long oneGold_work = classe_workOneGold[class_L];
-
-        return oneGold_work;
+        return classe_workOneGold[class_L];
     }
 
 
@@ -67,7 +63,7 @@ public class xmlData_script : SA.Pattern.Singleton<xmlData_script> {
     //클레스마다 아이템 가격
     public long propertyBuyGold_Data(int index)
     {
-        int class_l = (int)SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.class_Level;
+        int class_l = SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.class_Level;
         if (arProperty_data_buy == null)
             arProperty_data_buy = SA.Pattern.Singleton<JInGameXML>.Instance.loadData("property_data" + Main_script.Instance.LANGUAGE_TYPE);
         DialogTable d = arProperty_data_buy[class_l];
@@ -160,7 +156,7 @@ public class xmlData_script : SA.Pattern.Singleton<xmlData_script> {
         //유저 레벨업 업그레이드 비용
     public long UserLevelUpGold_Data(string type)
     {
-        int userLevel = (int)SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.user_Level + 1;
+        int userLevel = SA.Pattern.Singleton<GameDataLoad>.Instance.gameData.user_Level + 1;
 
         if (arUserLevelUp_gold == null)
             arUserLevelUp_gold = SA.Pattern.Singleton<JInGameXML>.Instance.loadData("UserLevelUp_Gold");
