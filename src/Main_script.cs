@@ -161,24 +161,24 @@ public class Main_script : BCScene
 			this.DataLoadSuccess = false;
 			if (this.mFacebookLogin)
 			{
-				GameObject gameObject = Singleton<Prefab_script>.Instance.prefab_face_book_login;
-				this.popupSetting(gameObject, true, true);
+				GameObject loginPopup = Singleton<Prefab_script>.Instance.prefab_face_book_login;
+				this.popupSetting(loginPopup, true, true);
 			}
 		}
 		// The shared popup background is hidden when it holds no popups. When it holds exactly
 		// one, the first child of ob_popup is re-activated.
-		GameObject gameObject2 = this.ob_popup.transform.FindChild("sp_bg").gameObject;
-		if (gameObject2.transform.childCount == 0)
+		GameObject popupBg = this.ob_popup.transform.FindChild("sp_bg").gameObject;
+		if (popupBg.transform.childCount == 0)
 		{
-			if (gameObject2.activeSelf)
+			if (popupBg.activeSelf)
 			{
-				gameObject2.SetActive(false);
+				popupBg.SetActive(false);
 			}
 		}
-		else if (gameObject2.transform.childCount == 1)
+		else if (popupBg.transform.childCount == 1)
 		{
-			GameObject gameObject3 = this.ob_popup.transform.GetChild(0).gameObject;
-			gameObject3.SetActive(true);
+			GameObject firstPopup = this.ob_popup.transform.GetChild(0).gameObject;
+			firstPopup.SetActive(true);
 		}
 	}
 
@@ -274,14 +274,14 @@ public class Main_script : BCScene
 			{
 				// Only gold is shortened with a letter suffix. Jewel counts are shown as plain
 				// numbers.
-				string text = this.ChangeNumberToString(reward.compCnt);
-				string text2 = Language.EVENT_MENT[Strings.LANGUAGE_TYPE, 0].Replace("#", text);
-				this.TostMessage(text2);
+				string goldText = this.ChangeNumberToString(reward.compCnt);
+				string goldMessage = Language.EVENT_MENT[Strings.LANGUAGE_TYPE, 0].Replace("#", goldText);
+				this.TostMessage(goldMessage);
 			}
 			else if (reward.compIdx == 1)
 			{
-				string text3 = Language.EVENT_MENT[Strings.LANGUAGE_TYPE, 1].Replace("#", reward.compCnt.ToString());
-				this.TostMessage(text3);
+				string jewelMessage = Language.EVENT_MENT[Strings.LANGUAGE_TYPE, 1].Replace("#", reward.compCnt.ToString());
+				this.TostMessage(jewelMessage);
 			}
 		}
 	}
@@ -293,13 +293,13 @@ public class Main_script : BCScene
 	/// </summary>
 	public int NowTime()
 	{
-		string[] array = DateTime.Now.ToString("HH:mm:ss").Split(new char[]
+		string[] timeParts = DateTime.Now.ToString("HH:mm:ss").Split(new char[]
 		{
 			':'
 		});
-		int hours = int.Parse(array[0]);
-		int minutes = int.Parse(array[1]);
-		int seconds = int.Parse(array[2]);
+		int hours = int.Parse(timeParts[0]);
+		int minutes = int.Parse(timeParts[1]);
+		int seconds = int.Parse(timeParts[2]);
 		TimeSpan timeSpan = new TimeSpan(DateTime.Now.DayOfYear, hours, minutes, seconds);
 		return (int)timeSpan.TotalSeconds;
 	}
@@ -310,10 +310,10 @@ public class Main_script : BCScene
 	/// </summary>
 	public int Buff_TimeUp(int buffTime)
 	{
-		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, "2");
-		int @int = Prefs.GetInt(var, 0);
-		float num = (float)buffTime * ((float)@int * 10f);
-		return (int)(num / 100f);
+		string studyKey = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, "2");
+		int studyLevel = Prefs.GetInt(studyKey, 0);
+		float bonus = buffTime * (studyLevel * 10f);
+		return (int)(bonus / 100f);
 	}
 
 	/// <summary>
@@ -334,40 +334,40 @@ public class Main_script : BCScene
 	{
 		for (int i = 0; i < 3; i++)
 		{
-			string var = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_JEWEL_BUY_TIME, i.ToString());
-			string var2 = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_TIME, i.ToString());
-			string var3 = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_COOL_TIME, i.ToString());
-			this.mBuffTime_buy[i] = Prefs.GetInt(var, 0);
-			this.mBuffTime_video[i] = Prefs.GetInt(var2, 0);
-			this.mVideoBuffCoolTime[i] = Prefs.GetInt(var3, 0);
+			string buyTimeKey = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_JEWEL_BUY_TIME, i.ToString());
+			string videoTimeKey = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_TIME, i.ToString());
+			string coolTimeKey = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_COOL_TIME, i.ToString());
+			this.mBuffTime_buy[i] = Prefs.GetInt(buyTimeKey, 0);
+			this.mBuffTime_video[i] = Prefs.GetInt(videoTimeKey, 0);
+			this.mVideoBuffCoolTime[i] = Prefs.GetInt(coolTimeKey, 0);
 			if (this.mBuffTime_buy[i] > this.NowTime() + 11000)
 			{
-				Prefs.SetInt(var, this.NowTime() + 3600 + this.Buff_TimeUp(3600));
+				Prefs.SetInt(buyTimeKey, this.NowTime() + 3600 + this.Buff_TimeUp(3600));
 				this.mBuffTime_buy[i] = this.NowTime() + 3600 + this.Buff_TimeUp(3600);
 			}
 			if (this.mBuffTime_video[i] > this.NowTime() + 11000)
 			{
-				Prefs.SetInt(var2, this.NowTime() + 600 + this.Buff_TimeUp(600));
+				Prefs.SetInt(videoTimeKey, this.NowTime() + 600 + this.Buff_TimeUp(600));
 				this.mBuffTime_video[i] = this.NowTime() + 600 + this.Buff_TimeUp(600);
 			}
 			if (this.mVideoBuffCoolTime[i] > this.NowTime() + 11000)
 			{
-				Prefs.SetInt(var3, this.NowTime() + 600 + this.Buff_TimeUp(600));
+				Prefs.SetInt(coolTimeKey, this.NowTime() + 600 + this.Buff_TimeUp(600));
 				this.mVideoBuffCoolTime[i] = this.NowTime() + 600 + this.Buff_TimeUp(600);
 			}
 			if (this.mBuffTime_buy[i] < 0)
 			{
-				Prefs.SetInt(var, 0);
+				Prefs.SetInt(buyTimeKey, 0);
 				this.mBuffTime_buy[i] = 0;
 			}
 			if (this.mBuffTime_video[i] < 0)
 			{
-				Prefs.SetInt(var2, 0);
+				Prefs.SetInt(videoTimeKey, 0);
 				this.mBuffTime_video[i] = 0;
 			}
 			if (this.mVideoBuffCoolTime[i] < 0)
 			{
-				Prefs.SetInt(var3, 0);
+				Prefs.SetInt(coolTimeKey, 0);
 				this.mVideoBuffCoolTime[i] = 0;
 			}
 		}
@@ -380,14 +380,14 @@ public class Main_script : BCScene
 	/// </summary>
 	public void RegenTimeStart()
 	{
-		int num = this.NowTime();
+		int now = this.NowTime();
 		// shop_N is cleared first, then turned back on if any buff type has no time left.
 		this.shop_N.SetActive(false);
 		for (int i = 0; i < 3; i++)
 		{
-			this.mBuffTime_buy_Real[i] = this.mBuffTime_buy[i] - num;
-			this.mBuffTime_video_Real[i] = this.mBuffTime_video[i] - num;
-			this.mVideoBuffCoolTime_Real[i] = this.mVideoBuffCoolTime[i] - num;
+			this.mBuffTime_buy_Real[i] = this.mBuffTime_buy[i] - now;
+			this.mBuffTime_video_Real[i] = this.mBuffTime_video[i] - now;
+			this.mVideoBuffCoolTime_Real[i] = this.mVideoBuffCoolTime[i] - now;
 			if (this.mBuffTime_buy_Real[i] <= 0)
 			{
 				this.mBuffTime_buy_Real[i] = 0;
@@ -395,17 +395,17 @@ public class Main_script : BCScene
 			else
 			{
 				// Splits the remaining seconds into h:m:s. For example, 3725 gives 01:02:05.
-				int num2 = this.mBuffTime_buy_Real[i] / 3600;
-				int num3 = this.mBuffTime_buy_Real[i] % 3600 / 60;
-				int num4 = this.mBuffTime_buy_Real[i] % 3600 % 60;
+				int hours = this.mBuffTime_buy_Real[i] / 3600;
+				int minutes = this.mBuffTime_buy_Real[i] % 3600 / 60;
+				int seconds = this.mBuffTime_buy_Real[i] % 3600 % 60;
 				StringBuilder stringBuilder = new StringBuilder();
 				stringBuilder.AppendFormat("{0:D2}{1}{2:D2}{3}{4:D2}", new object[]
 				{
-					num2,
+					hours,
 					":",
-					num3,
+					minutes,
 					":",
-					num4
+					seconds
 				});
 				this.strBuffTime_buy[i] = stringBuilder.ToString();
 			}
@@ -415,19 +415,19 @@ public class Main_script : BCScene
 			}
 			else
 			{
-				int num5 = this.mVideoBuffCoolTime_Real[i] / 3600;
-				int num6 = this.mVideoBuffCoolTime_Real[i] % 3600 / 60;
-				int num7 = this.mVideoBuffCoolTime_Real[i] % 3600 % 60;
-				StringBuilder stringBuilder2 = new StringBuilder();
-				stringBuilder2.AppendFormat("{0:D2}{1}{2:D2}{3}{4:D2}", new object[]
+				int hours = this.mVideoBuffCoolTime_Real[i] / 3600;
+				int minutes = this.mVideoBuffCoolTime_Real[i] % 3600 / 60;
+				int seconds = this.mVideoBuffCoolTime_Real[i] % 3600 % 60;
+				StringBuilder stringBuilder = new StringBuilder();
+				stringBuilder.AppendFormat("{0:D2}{1}{2:D2}{3}{4:D2}", new object[]
 				{
-					num5,
+					hours,
 					":",
-					num6,
+					minutes,
 					":",
-					num7
+					seconds
 				});
-				this.strVideoBuffCoolTime[i] = stringBuilder2.ToString();
+				this.strVideoBuffCoolTime[i] = stringBuilder.ToString();
 			}
 			if (this.mBuffTime_video_Real[i] <= 0)
 			{
@@ -435,47 +435,47 @@ public class Main_script : BCScene
 			}
 			// The buff grid children 0 to 2 are packed left at 57-unit steps, so each active icon
 			// sits right after the active ones before it. Index 0 always keeps its own position.
-			GameObject gameObject = this.Grid_buff.transform.GetChild(i).gameObject;
+			GameObject buffIcon = this.Grid_buff.transform.GetChild(i).gameObject;
 			if (this.Buff_TimeSum(i) > 0)
 			{
-				gameObject.SetActive(true);
+				buffIcon.SetActive(true);
 				if (i == 1)
 				{
-					GameObject gameObject2 = this.Grid_buff.transform.GetChild(i - 1).gameObject;
-					if (!gameObject2.activeSelf)
+					GameObject firstIcon = this.Grid_buff.transform.GetChild(i - 1).gameObject;
+					if (!firstIcon.activeSelf)
 					{
-						gameObject.transform.localPosition = new Vector3(0f, 0f, 0f);
+						buffIcon.transform.localPosition = new Vector3(0f, 0f, 0f);
 					}
 					else
 					{
-						gameObject.transform.localPosition = new Vector3(57f, 0f, 0f);
+						buffIcon.transform.localPosition = new Vector3(57f, 0f, 0f);
 					}
 				}
 				else if (i == 2)
 				{
-					GameObject gameObject2 = this.Grid_buff.transform.GetChild(i - 2).gameObject;
-					GameObject gameObject3 = this.Grid_buff.transform.GetChild(i - 1).gameObject;
-					if (!gameObject2.activeSelf && !gameObject3.activeSelf)
+					GameObject firstIcon = this.Grid_buff.transform.GetChild(i - 2).gameObject;
+					GameObject secondIcon = this.Grid_buff.transform.GetChild(i - 1).gameObject;
+					if (!firstIcon.activeSelf && !secondIcon.activeSelf)
 					{
-						gameObject.transform.localPosition = new Vector3(0f, 0f, 0f);
+						buffIcon.transform.localPosition = new Vector3(0f, 0f, 0f);
 					}
-					else if (gameObject2.activeSelf && !gameObject3.activeSelf)
+					else if (firstIcon.activeSelf && !secondIcon.activeSelf)
 					{
-						gameObject.transform.localPosition = new Vector3(57f, 0f, 0f);
+						buffIcon.transform.localPosition = new Vector3(57f, 0f, 0f);
 					}
-					else if (!gameObject2.activeSelf && gameObject3.activeSelf)
+					else if (!firstIcon.activeSelf && secondIcon.activeSelf)
 					{
-						gameObject.transform.localPosition = new Vector3(57f, 0f, 0f);
+						buffIcon.transform.localPosition = new Vector3(57f, 0f, 0f);
 					}
 					else
 					{
-						gameObject.transform.localPosition = new Vector3(114f, 0f, 0f);
+						buffIcon.transform.localPosition = new Vector3(114f, 0f, 0f);
 					}
 				}
 			}
 			else
 			{
-				gameObject.SetActive(false);
+				buffIcon.SetActive(false);
 			}
 			if (this.Buff_TimeSum(i) <= 0)
 			{
@@ -486,20 +486,20 @@ public class Main_script : BCScene
 		// only while that buff still has time.
 		if (this.Buff_TimeSum(this.mBuff_IconIndex) > 0)
 		{
-			int num8 = this.Buff_TimeSum(this.mBuff_IconIndex) / 3600;
-			int num9 = this.Buff_TimeSum(this.mBuff_IconIndex) % 3600 / 60;
-			int num10 = this.Buff_TimeSum(this.mBuff_IconIndex) % 3600 % 60;
-			StringBuilder stringBuilder3 = new StringBuilder();
-			stringBuilder3.AppendFormat("{0:D2}{1}{2:D2}{3}{4:D2}", new object[]
+			int hours = this.Buff_TimeSum(this.mBuff_IconIndex) / 3600;
+			int minutes = this.Buff_TimeSum(this.mBuff_IconIndex) % 3600 / 60;
+			int seconds = this.Buff_TimeSum(this.mBuff_IconIndex) % 3600 % 60;
+			StringBuilder stringBuilder = new StringBuilder();
+			stringBuilder.AppendFormat("{0:D2}{1}{2:D2}{3}{4:D2}", new object[]
 			{
-				num8,
+				hours,
 				":",
-				num9,
+				minutes,
 				":",
-				num10
+				seconds
 			});
 			this.Label_buff_name.text = Language.BUFF_EX[Strings.LANGUAGE_TYPE, this.mBuff_IconIndex];
-			this.Label_buff_time.text = stringBuilder3.ToString();
+			this.Label_buff_time.text = stringBuilder.ToString();
 		}
 	}
 
@@ -591,11 +591,11 @@ public class Main_script : BCScene
 			}
 			else if (_button.name == "ob_preferment")
 			{
-				string text = BCSceneManager.Instance.SceneName();
+				string sceneName = BCSceneManager.Instance.SceneName();
 				// The class-up popup opens only from the in-game scene when every property is
 				// bought. Otherwise the requirement box pops up, and only if it is fully closed
 				// (scale 0).
-				if (this.ClasseUpGauge() && text.Contains("InGameScene"))
+				if (this.ClasseUpGauge() && sceneName.Contains("InGameScene"))
 				{
 					InGame_script.Instance.classeUpPopup();
 				}
@@ -641,15 +641,15 @@ public class Main_script : BCScene
 			this.mParticleClasseUpGauge.Stop();
 			this.mParticleClasseUpGauge.gameObject.SetActive(false);
 		}
-		int num = int.Parse(_button.name.Substring(_button.name.Length - 1, 1));
-		if (num == 4)
+		int tabIndex = int.Parse(_button.name.Substring(_button.name.Length - 1, 1));
+		if (tabIndex == 4)
 		{
 			this.ShopPopup(2);
 		}
 		else
 		{
-			this.bottomTapBtnImg(num);
-			string[] array = new string[]
+			this.bottomTapBtnImg(tabIndex);
+			string[] tabScenes = new string[]
 			{
 				"InGameScene",
 				"PropertyScene",
@@ -659,10 +659,10 @@ public class Main_script : BCScene
 			};
 			// The scene is replaced only when it is not already on the stack. This prevents
 			// reloading the current tab.
-			if (!BCSceneManager.Instance.IsContainsScene(array[num]))
+			if (!BCSceneManager.Instance.IsContainsScene(tabScenes[tabIndex]))
 			{
 				Intent.Instance.inputBool("tutorial", false);
-				BCSceneManager.Instance.Action(BCSceneManager.ACTION.ACTION_REPLACE, array[num], null);
+				BCSceneManager.Instance.Action(BCSceneManager.ACTION.ACTION_REPLACE, tabScenes[tabIndex], null);
 			}
 		}
 	}
@@ -671,14 +671,14 @@ public class Main_script : BCScene
 	{
 		for (int i = 0; i < this.grid_tap_btn.transform.childCount; i++)
 		{
-			GameObject gameObject = this.grid_tap_btn.transform.GetChild(i).gameObject;
+			GameObject tabButton = this.grid_tap_btn.transform.GetChild(i).gameObject;
 			if (i == index)
 			{
-				gameObject.GetComponent<UIButton>().normalSprite = "p02_btn_c_sel";
+				tabButton.GetComponent<UIButton>().normalSprite = "p02_btn_c_sel";
 			}
 			else
 			{
-				gameObject.GetComponent<UIButton>().normalSprite = "p02_btn_c";
+				tabButton.GetComponent<UIButton>().normalSprite = "p02_btn_c";
 			}
 		}
 	}
@@ -743,15 +743,15 @@ public class Main_script : BCScene
 			{
 				AudioController.StopMusic();
 				AudioController.PlayMusic(SoundName, 1f, 0f, 0f);
-				float @float = Prefs.GetFloat(Prefs.BGM_VOLUM, 1f);
-				this.SoundVolume("BGM", @float);
+				float bgmVolume = Prefs.GetFloat(Prefs.BGM_VOLUM, 1f);
+				this.SoundVolume("BGM", bgmVolume);
 			}
 		}
 		else
 		{
 			AudioController.Play(SoundName);
-			float float2 = Prefs.GetFloat(Prefs.EFFECT_VOLUM, 1f);
-			this.SoundVolume("EFFECT", float2);
+			float effectVolume = Prefs.GetFloat(Prefs.EFFECT_VOLUM, 1f);
+			this.SoundVolume("EFFECT", effectVolume);
 		}
 	}
 
@@ -820,28 +820,28 @@ public class Main_script : BCScene
 	/// </summary>
 	public GameObject popupSetting(GameObject _popup, bool popupAni = true, bool BCLayerOFF = false)
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate<GameObject>(_popup);
-		GameObject gameObject2 = this.ob_popup.transform.FindChild("sp_bg").gameObject;
+		GameObject popup = UnityEngine.Object.Instantiate<GameObject>(_popup);
+		GameObject popupBg = this.ob_popup.transform.FindChild("sp_bg").gameObject;
 		if (_popup.name == "Prefab_buff_buy_popup" || _popup.name == "prefab_helper_buy_popup" || _popup.name == "prefab_face_book_login")
 		{
-			gameObject.transform.parent = this.ob_shop.transform;
-			gameObject.transform.localScale = new Vector3(1f, 1f, 1f);
+			popup.transform.parent = this.ob_shop.transform;
+			popup.transform.localScale = new Vector3(1f, 1f, 1f);
 		}
 		else
 		{
-			gameObject2.SetActive(true);
-			gameObject.transform.parent = gameObject2.transform;
-			gameObject.transform.localScale = new Vector3(1f, 1f, 1f);
+			popupBg.SetActive(true);
+			popup.transform.parent = popupBg.transform;
+			popup.transform.localScale = new Vector3(1f, 1f, 1f);
 		}
 		// Full-screen popups sit at y=560 and slide in from 530. Smaller popups sit at y=160 and
 		// slide in from 120.
 		if (_popup.name == "Prefab_shop_popup" || _popup.name == "prefab_setting_popup" || _popup.name == "prefab_achievement_popup")
 		{
-			gameObject.transform.localPosition = new Vector3(0f, 560f, 0f);
+			popup.transform.localPosition = new Vector3(0f, 560f, 0f);
 		}
 		else
 		{
-			gameObject.transform.localPosition = new Vector3(0f, 160f, 0f);
+			popup.transform.localPosition = new Vector3(0f, 160f, 0f);
 		}
 		// Unless suppressed, the popup is registered as a wait layer on the current scene. With no
 		// current scene, the background is hidden again.
@@ -849,33 +849,33 @@ public class Main_script : BCScene
 		{
 			if (BCSceneManager.Instance.CurrentScene() != null)
 			{
-				BCSceneManager.Instance.CurrentScene().scene.GetComponent<BCScene>().AddWaitLayer(gameObject.GetComponent<BCLayer>());
+				BCSceneManager.Instance.CurrentScene().scene.GetComponent<BCScene>().AddWaitLayer(popup.GetComponent<BCLayer>());
 			}
 			else
 			{
-				gameObject2.SetActive(false);
+				popupBg.SetActive(false);
 			}
 		}
 		if (popupAni)
 		{
 			// The alpha is forced to 0 first so the fade-in always starts from invisible, even if
 			// the prefab was saved visible.
-			TweenScript.Instance.setTweenAlpha(gameObject, 0f, 0f, 0f, 0f);
-			TweenScript.Instance.setTweenAlpha(gameObject, 0f, 0.5f, 0f, 1f);
+			TweenScript.Instance.setTweenAlpha(popup, 0f, 0f, 0f, 0f);
+			TweenScript.Instance.setTweenAlpha(popup, 0f, 0.5f, 0f, 1f);
 			if (_popup.name == "Prefab_shop_popup" || _popup.name == "prefab_setting_popup" || _popup.name == "prefab_achievement_popup")
 			{
-				TweenScript.Instance.setTweenPosition(gameObject, 0f, 0.5f, new Vector3(0f, 530f, 0f), new Vector3(0f, 560f, 0f));
+				TweenScript.Instance.setTweenPosition(popup, 0f, 0.5f, new Vector3(0f, 530f, 0f), new Vector3(0f, 560f, 0f));
 			}
 			else
 			{
-				TweenScript.Instance.setTweenPosition(gameObject, 0f, 0.5f, new Vector3(0f, 120f, 0f), new Vector3(0f, 160f, 0f));
+				TweenScript.Instance.setTweenPosition(popup, 0f, 0.5f, new Vector3(0f, 120f, 0f), new Vector3(0f, 160f, 0f));
 			}
 		}
 		if (this.mSceneName.Equals("InGameScene"))
 		{
 			InGame_script.Instance.LevelUpTextReset();
 		}
-		return gameObject;
+		return popup;
 	}
 
 	/// <summary>
@@ -886,16 +886,16 @@ public class Main_script : BCScene
 	{
 		if (shopPopup)
 		{
-			GameObject gameObject = this.ob_shop.transform.GetChild(this.ob_shop.transform.childCount - 1).gameObject;
-			UnityEngine.Object.Destroy(gameObject);
+			GameObject newestShopPopup = this.ob_shop.transform.GetChild(this.ob_shop.transform.childCount - 1).gameObject;
+			UnityEngine.Object.Destroy(newestShopPopup);
 		}
 		else
 		{
-			GameObject gameObject2 = this.ob_popup.transform.FindChild("sp_bg").gameObject;
-			GameObject gameObject3 = gameObject2.transform.GetChild(gameObject2.transform.childCount - 1).gameObject;
-			if (gameObject2.transform.childCount < 2)
+			GameObject popupBg = this.ob_popup.transform.FindChild("sp_bg").gameObject;
+			GameObject newestPopup = popupBg.transform.GetChild(popupBg.transform.childCount - 1).gameObject;
+			if (popupBg.transform.childCount < 2)
 			{
-				gameObject2.SetActive(false);
+				popupBg.SetActive(false);
 			}
 		}
 		if (this.mSceneName.Equals("InGameScene"))
@@ -906,11 +906,11 @@ public class Main_script : BCScene
 
 	public void firstBar_On_Off(bool on_off)
 	{
-		GameObject gameObject = this.ob_InGame.transform.FindChild("ob_first_bar").gameObject;
-		GameObject gameObject2 = gameObject.transform.FindChild("sp_bg").gameObject;
-		GameObject gameObject3 = this.ob_InGame.transform.FindChild("ob_border").gameObject;
-		gameObject2.SetActive(on_off);
-		gameObject3.SetActive(on_off);
+		GameObject firstBar = this.ob_InGame.transform.FindChild("ob_first_bar").gameObject;
+		GameObject firstBarBg = firstBar.transform.FindChild("sp_bg").gameObject;
+		GameObject border = this.ob_InGame.transform.FindChild("ob_border").gameObject;
+		firstBarBg.SetActive(on_off);
+		border.SetActive(on_off);
 	}
 
 	/// <summary>
@@ -920,38 +920,38 @@ public class Main_script : BCScene
 	/// </summary>
 	public string ChangeNumberToString(long value)
 	{
-		string text = value.ToString();
-		int num = 3;
-		if (text.Length > num)
+		string digits = value.ToString();
+		int groupSize = 3;
+		if (digits.Length > groupSize)
 		{
-			bool flag = text.Length % num == 0;
-			int num2 = text.Length / num;
-			if (flag)
+			bool exactGroups = digits.Length % groupSize == 0;
+			int groups = digits.Length / groupSize;
+			if (exactGroups)
 			{
-				num2--;
+				groups--;
 			}
-			// Keeps two decimal digits. For example, with 7 digits num2 is 2, so 4 digits are
+			// Keeps two decimal digits. For example, with 7 digits groups is 2, so 4 digits are
 			// dropped: "1234567" becomes "123", which becomes "1.23".
-			int count = num2 * num - 2;
-			text = text.Remove(text.Length - count, count);
-			text = text.Insert(text.Length - 2, ".");
-			int num3 = 65;
-			int num4 = 90;
-			int num5 = 0;
+			int count = groups * groupSize - 2;
+			digits = digits.Remove(digits.Length - count, count);
+			digits = digits.Insert(digits.Length - 2, ".");
+			int firstLetter = 65;
+			int lastLetter = 90;
+			int repeats = 0;
 			// The letter starts at 'A' for the first thousand step. Past 'Z' it wraps back by 26
 			// and the letter is repeated, one extra copy per wrap.
-			int num6 = num3 + (num2 - 1);
-			while (num6 > num4)
+			int letter = firstLetter + (groups - 1);
+			while (letter > lastLetter)
 			{
-				num5++;
-				num6 -= num4 + 1 - num3;
+				repeats++;
+				letter -= lastLetter + 1 - firstLetter;
 			}
 			StringBuilder stringBuilder = new StringBuilder();
-			stringBuilder.Append(text);
-			stringBuilder.Append((char)num6);
-			for (int i = 0; i < num5; i++)
+			stringBuilder.Append(digits);
+			stringBuilder.Append((char)letter);
+			for (int i = 0; i < repeats; i++)
 			{
-				stringBuilder.Append((char)num6);
+				stringBuilder.Append((char)letter);
 			}
 			return stringBuilder.ToString();
 		}
@@ -965,28 +965,28 @@ public class Main_script : BCScene
 	/// </summary>
 	public bool BuyCallBack(long _Gold, bool _jewelBuy = false, bool _buy = false)
 	{
-		long num = 0L;
+		long balance = 0L;
 		if (_jewelBuy)
 		{
-			num = Singleton<GameDataLoad>.Instance.gameData.jewel;
+			balance = Singleton<GameDataLoad>.Instance.gameData.jewel;
 		}
 		else
 		{
-			num = Singleton<GameDataLoad>.Instance.gameData.gold;
+			balance = Singleton<GameDataLoad>.Instance.gameData.gold;
 		}
-		if (_Gold <= num)
+		if (_Gold <= balance)
 		{
 			if (_buy)
 			{
 				if (_jewelBuy)
 				{
 					Main_script.Instance.SoundPlay(1, "se_3");
-					Singleton<GameDataLoad>.Instance.Jewel_Save(num - _Gold);
+					Singleton<GameDataLoad>.Instance.Jewel_Save(balance - _Gold);
 				}
 				else
 				{
 					Main_script.Instance.SoundPlay(1, "se_2");
-					Singleton<GameDataLoad>.Instance.Gold_Save(num - _Gold);
+					Singleton<GameDataLoad>.Instance.Gold_Save(balance - _Gold);
 				}
 				this.TextReset();
 				this.PropertyBuyCheck();
@@ -1009,17 +1009,17 @@ public class Main_script : BCScene
 		}
 		else if (_type == "bluff")
 		{
-			long num = Singleton<GameDataLoad>.Instance.gameData.bluff + _data;
-			Singleton<GameDataLoad>.Instance.Bluff_Save(num);
+			long bluff = Singleton<GameDataLoad>.Instance.gameData.bluff + _data;
+			Singleton<GameDataLoad>.Instance.Bluff_Save(bluff);
 		}
 		else if (_type == "jewel")
 		{
-			long num2 = Singleton<GameDataLoad>.Instance.gameData.jewel + _data;
-			Singleton<GameDataLoad>.Instance.Jewel_Save(num2);
+			long jewel = Singleton<GameDataLoad>.Instance.gameData.jewel + _data;
+			Singleton<GameDataLoad>.Instance.Jewel_Save(jewel);
 		}
 		else if (_type == "gold")
 		{
-			long num3 = Singleton<GameDataLoad>.Instance.gameData.gold + _data;
+			long gold = Singleton<GameDataLoad>.Instance.gameData.gold + _data;
 			// Gold is added only below the cap, unless fever or TestGold is on. It is also blocked
 			// while fever gold is off or the promotion animation plays.
 			if (Singleton<GameDataLoad>.Instance.mGoldMax > Singleton<GameDataLoad>.Instance.gameData.gold || this.mFever || TestGold)
@@ -1028,9 +1028,9 @@ public class Main_script : BCScene
 				{
 					// Totals at or above 9e18 are not saved, which keeps long gold under
 					// long.MaxValue.
-					if (num3 < 9000000000000000000L)
+					if (gold < 9000000000000000000L)
 					{
-						Singleton<GameDataLoad>.Instance.Gold_Save(num3);
+						Singleton<GameDataLoad>.Instance.Gold_Save(gold);
 					}
 					// During the tutorial, gold is saved but does not count toward level-up or
 					// achievements.
@@ -1069,18 +1069,18 @@ public class Main_script : BCScene
 		this.Label_jewel.text = Singleton<GameDataLoad>.Instance.gameData.jewel.ToString();
 		long gold = Singleton<GameDataLoad>.Instance.gameData.gold;
 		this.Label_gold.text = Main_script.Instance.ChangeNumberToString(gold);
-		long num = 0L;
+		long percent = 0L;
 		if (gold != 0L)
 		{
 			// Percent of the gold cap, capped at 100. With gold at 0 the division is skipped and
 			// the gauge stays empty.
-			float num2 = (float)gold / (float)Singleton<GameDataLoad>.Instance.mGoldMax * 100f;
-			num = (long)num2;
-			if (num > 100L)
+			float exactPercent = (float)gold / (float)Singleton<GameDataLoad>.Instance.mGoldMax * 100f;
+			percent = (long)exactPercent;
+			if (percent > 100L)
 			{
-				num = 100L;
+				percent = 100L;
 			}
-			this.sp_gold_gauge.GetComponent<UIPanel>().clipOffset = new Vector2(-112f + 1.2f * (float)num, -20.3f);
+			this.sp_gold_gauge.GetComponent<UIPanel>().clipOffset = new Vector2(-112f + 1.2f * (float)percent, -20.3f);
 		}
 		else
 		{
@@ -1088,14 +1088,14 @@ public class Main_script : BCScene
 		}
 		// The percent box appears from 80%. At 100% it shows "Full" and pulses once, until the
 		// gold drops below 80% again.
-		if (num >= 80L)
+		if (percent >= 80L)
 		{
 			if (!this.sp_persent_box.activeSelf)
 			{
 				TweenScript.Instance.setTweenScaleUp(this.sp_persent_box, 0f, 1f);
 			}
 			this.sp_persent_box.SetActive(true);
-			if (num >= 100L)
+			if (percent >= 100L)
 			{
 				this.Label_persent.text = "Full";
 				if (this.persentAni)
@@ -1106,15 +1106,15 @@ public class Main_script : BCScene
 			}
 			else
 			{
-				this.Label_persent.text = StringBuilderManager.Instance.onStringBuilder(num.ToString(), "%");
+				this.Label_persent.text = StringBuilderManager.Instance.onStringBuilder(percent.ToString(), "%");
 			}
 		}
 		else
 		{
 			if (this.sp_persent_box.activeSelf)
 			{
-				TweenScale component = this.sp_persent_box.transform.GetComponent<TweenScale>();
-				UnityEngine.Object.Destroy(component);
+				TweenScale tween = this.sp_persent_box.transform.GetComponent<TweenScale>();
+				UnityEngine.Object.Destroy(tween);
 			}
 			this.persentAni = true;
 			this.sp_persent_box.SetActive(false);
@@ -1177,19 +1177,19 @@ public class Main_script : BCScene
 	/// </summary>
 	public long SecondGoldText(UILabel _Label_gold = null)
 	{
-		long num = 0L;
+		long goldPerSecond = 0L;
 		for (int i = 0; i < 4; i++)
 		{
-			num += Singleton<xmlData_script>.Instance.propertyAbility_Data(i, -1);
+			goldPerSecond += Singleton<xmlData_script>.Instance.propertyAbility_Data(i, -1);
 		}
 		if (_Label_gold != null)
 		{
-			string str = Language.SECOND_NAME[Strings.LANGUAGE_TYPE];
-			string str2 = Main_script.Instance.ChangeNumberToString(num);
-			string text = StringBuilderManager.Instance.onStringBuilder("+", str2, "/", str);
-			_Label_gold.text = text;
+			string unit = Language.SECOND_NAME[Strings.LANGUAGE_TYPE];
+			string amount = Main_script.Instance.ChangeNumberToString(goldPerSecond);
+			string goldText = StringBuilderManager.Instance.onStringBuilder("+", amount, "/", unit);
+			_Label_gold.text = goldText;
 		}
-		return num;
+		return goldPerSecond;
 	}
 
 	/// <summary>
@@ -1197,12 +1197,12 @@ public class Main_script : BCScene
 	/// </summary>
 	public long Bluff_Scroe()
 	{
-		long num = 0L;
+		long bluff = 0L;
 		for (int i = 4; i < 8; i++)
 		{
-			num += Singleton<xmlData_script>.Instance.propertyAbility_Data(i, -1);
+			bluff += Singleton<xmlData_script>.Instance.propertyAbility_Data(i, -1);
 		}
-		return num;
+		return bluff;
 	}
 
 	/// <summary>
@@ -1211,33 +1211,33 @@ public class Main_script : BCScene
 	/// </summary>
 	public bool ClasseUpGauge()
 	{
-		int num = Singleton<GameDataLoad>.Instance.gameData.class_Level + 1;
-		int num2 = 0;
+		int nextClass = Singleton<GameDataLoad>.Instance.gameData.class_Level + 1;
+		int boughtCount = 0;
 		for (int i = 0; i < 8; i++)
 		{
 			var dictionary = Singleton<GameDataLoad>.Instance.gameData.property_buy_comp;
-			string key = StringBuilderManager.Instance.onStringBuilder(Prefs.PROPERTY_BUY_COMP, (num - 1).ToString(), i.ToString());
+			string key = StringBuilderManager.Instance.onStringBuilder(Prefs.PROPERTY_BUY_COMP, (nextClass - 1).ToString(), i.ToString());
 			if (dictionary[key])
 			{
-			    num2++;
+			    boughtCount++;
 			}
 		}
-		float num3 = (float)num2 / 8f * 1f;
-		this.ob_classeUp_gauge_bar.GetComponent<UISlider>().value = num3;
+		float gauge = (float)boughtCount / 8f * 1f;
+		this.ob_classeUp_gauge_bar.GetComponent<UISlider>().value = gauge;
 		// In CLASS_UP_TERMS_MENT, "#" is replaced with the next class number and "@" with the
 		// bought count.
-		string newValue = Language.CLASS_UP_TERMS_MENT[Strings.LANGUAGE_TYPE].Replace("#", num.ToString());
-		string text = newValue.Replace("@", num2.ToString());
-		GameObject gameObject = this.sp_classeUp_ment_box.transform.FindChild("Label").gameObject;
-		gameObject.GetComponent<UILabel>().text = text;
-		string text2 = BCSceneManager.Instance.SceneName();
-		if (num2 == 8)
+		string newValue = Language.CLASS_UP_TERMS_MENT[Strings.LANGUAGE_TYPE].Replace("#", nextClass.ToString());
+		string ment = newValue.Replace("@", boughtCount.ToString());
+		GameObject mentLabel = this.sp_classeUp_ment_box.transform.FindChild("Label").gameObject;
+		mentLabel.GetComponent<UILabel>().text = ment;
+		string sceneName = BCSceneManager.Instance.SceneName();
+		if (boughtCount == 8)
 		{
-			if (num - 1 >= Strings.CLASSE_LEVEL_MAX - 1)
+			if (nextClass - 1 >= Strings.CLASSE_LEVEL_MAX - 1)
 			{
 				return false;
 			}
-			if (text2.Contains("InGameScene"))
+			if (sceneName.Contains("InGameScene"))
 			{
 				this.mParticleClasseUpGauge.gameObject.SetActive(true);
 				this.mParticleClasseUpGauge.Play();
@@ -1262,14 +1262,14 @@ public class Main_script : BCScene
 	{
 		if (!this.sp_tost_box.activeSelf)
 		{
-			GameObject gameObject = this.sp_tost_box.transform.FindChild("Label").gameObject;
+			GameObject label = this.sp_tost_box.transform.FindChild("Label").gameObject;
 			if (messege != null)
 			{
-				gameObject.GetComponent<UILabel>().text = messege;
+				label.GetComponent<UILabel>().text = messege;
 			}
 			else
 			{
-				gameObject.GetComponent<UILabel>().text = Language.TOST_MENT[Strings.LANGUAGE_TYPE];
+				label.GetComponent<UILabel>().text = Language.TOST_MENT[Strings.LANGUAGE_TYPE];
 			}
 			this.sp_tost_box.transform.localPosition = new Vector3(0f, 0f, 0f);
 			TweenScript.Instance.setTweenAlpha(this.sp_tost_box, 0f, 0f, 0f, 0f);
@@ -1314,24 +1314,24 @@ public class Main_script : BCScene
 		if (this.mUserLevel < 499)
 		{
 			long levelUp_accrueGold = Singleton<GameDataLoad>.Instance.gameData.levelUp_accrueGold;
-			float num = (float)levelUp_accrueGold / (float)this.mLevelUpGold * 100f;
-			this.ob_userLevel_gauge_bar.GetComponent<UISlider>().sliderValue = num / 100f;
+			float percent = (float)levelUp_accrueGold / (float)this.mLevelUpGold * 100f;
+			this.ob_userLevel_gauge_bar.GetComponent<UISlider>().sliderValue = percent / 100f;
 			// Leftover gold carries into the next level. For example, with 1500 accrued against
 			// 1000 needed, the next level starts at 500. Only one level is gained per call.
 			if (levelUp_accrueGold >= this.mLevelUpGold)
 			{
 				Main_script.Instance.SoundPlay(1, "se_13");
 				Singleton<GameDataLoad>.Instance.UserLevel_Save(this.mUserLevel + 1);
-				int num2 = Singleton<GameDataLoad>.Instance.gameData.study_point;
-				int num3 = (int)Singleton<xmlData_script>.Instance.UserLevelUpGold_Data("studyPoint");
-				int point = num2 + num3;
+				int studyPoint = Singleton<GameDataLoad>.Instance.gameData.study_point;
+				int levelUpPoint = (int)Singleton<xmlData_script>.Instance.UserLevelUpGold_Data("studyPoint");
+				int point = studyPoint + levelUpPoint;
 				Singleton<GameDataLoad>.Instance.StudyPoint_Save(point);
 				this.StudyPointReplash();
 				this.StudyUpPointCheck();
 				Singleton<GameDataLoad>.Instance.LevelUp_AccrueGold_Save(levelUp_accrueGold - this.mLevelUpGold);
 				this.NextUserLevelUpGold();
-				string text = BCSceneManager.Instance.SceneName();
-				if (text.Contains("InGameScene"))
+				string sceneName = BCSceneManager.Instance.SceneName();
+				if (sceneName.Contains("InGameScene"))
 				{
 					InGame_script.Instance.UserLevelUpAnimation();
 				}
@@ -1345,9 +1345,9 @@ public class Main_script : BCScene
 
 	public long oneGold()
 	{
-		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "1");
-		int num = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[var];
-		return Singleton<xmlData_script>.Instance.workOneGold_Data(num);
+		string reinforceKey = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "1");
+		int reinforceLevel = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[reinforceKey];
+		return Singleton<xmlData_script>.Instance.workOneGold_Data(reinforceLevel);
 	}
 
 	/// <summary>
@@ -1357,15 +1357,15 @@ public class Main_script : BCScene
 	/// </summary>
 	public long oneGold_Plus()
 	{
-		long num = this.oneGold();
+		long gold = this.oneGold();
 		for (int i = 0; i < 5; i++)
 		{
 			string key = StringBuilderManager.Instance.onStringBuilder(Prefs.HELPER_BUY, i.ToString());
 			bool helper_buy = Singleton<GameDataLoad>.Instance.gameData.helper_buy[key];
 			if (helper_buy)
 			{
-				long num2 = num / 10L;
-				long[] array = new long[]
+				long tenth = gold / 10L;
+				long[] helperFactors = new long[]
 				{
 					5L,
 					7L,
@@ -1373,18 +1373,18 @@ public class Main_script : BCScene
 					13L,
 					20L
 				};
-				long num3 = num2 * array[i];
-				num += num3;
+				long bonus = tenth * helperFactors[i];
+				gold += bonus;
 			}
 		}
-		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, "0");
-		bool equipment_buy = Singleton<GameDataLoad>.Instance.gameData.equipment_buy[var];
+		string equipmentKey = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, "0");
+		bool equipment_buy = Singleton<GameDataLoad>.Instance.gameData.equipment_buy[equipmentKey];
 		if (equipment_buy)
 		{
-			int num4 = (int)((float)num / 2f);
-			num += (long)num4;
+			int half = (int)(gold / 2f);
+			gold += half;
 		}
-		return num;
+		return gold;
 	}
 
 	/// <summary>
@@ -1395,10 +1395,10 @@ public class Main_script : BCScene
 	{
 		for (int i = 0; i < 6; i++)
 		{
-			string var = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, i.ToString());
-			int num = Singleton<GameDataLoad>.Instance.gameData.study_ability_level[var];
-			int num2 = Strings.STUDY_UPGRADE_POINT[i, num];
-			if (num2 <= this.mStudyPoint)
+			string studyKey = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, i.ToString());
+			int level = Singleton<GameDataLoad>.Instance.gameData.study_ability_level[studyKey];
+			int upgradePoint = Strings.STUDY_UPGRADE_POINT[i, level];
+			if (upgradePoint <= this.mStudyPoint)
 			{
 				this.study_N.SetActive(true);
 				break;
@@ -1417,17 +1417,17 @@ public class Main_script : BCScene
 	/// </summary>
 	public void StudyPointReplash()
 	{
-		int num = 0;
+		int maxedCount = 0;
 		for (int i = 0; i < 6; i++)
 		{
-			string var = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, i.ToString());
-			int num2 = Singleton<GameDataLoad>.Instance.gameData.study_ability_level[var];
-			if (num2 >= Strings.CLASSE_LEVEL_MAX)
+			string studyKey = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, i.ToString());
+			int level = Singleton<GameDataLoad>.Instance.gameData.study_ability_level[studyKey];
+			if (level >= Strings.CLASSE_LEVEL_MAX)
 			{
-				num++;
+				maxedCount++;
 			}
 		}
-		if (num == 6)
+		if (maxedCount == 6)
 		{
 			this.mStudyPoint = 0;
 		}
@@ -1444,14 +1444,14 @@ public class Main_script : BCScene
 	public void PropertyBuyCheck()
 	{
 		bool active = false;
-		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, "1");
-		int num = Singleton<GameDataLoad>.Instance.gameData.study_ability_level[var];
+		string studyKey = StringBuilderManager.Instance.onStringBuilder(Prefs.STUDY_ABILITY_LEVEL, "1");
+		int discountLevel = Singleton<GameDataLoad>.Instance.gameData.study_ability_level[studyKey];
 		for (int i = 0; i < 8; i++)
 		{
-			long num2 = Singleton<xmlData_script>.Instance.propertyBuyGold_Data(i);
-			float num3 = num2 * ((float)(num * 2) / 100f);
-			long num4 = num2 - (long)num3;
-			if (Singleton<GameDataLoad>.Instance.gameData.gold >= num4)
+			long price = Singleton<xmlData_script>.Instance.propertyBuyGold_Data(i);
+			float discount = price * ((float)(discountLevel * 2) / 100f);
+			long discountedPrice = price - (long)discount;
+			if (Singleton<GameDataLoad>.Instance.gameData.gold >= discountedPrice)
 			{
 				var dictionary = Singleton<GameDataLoad>.Instance.gameData.property_buy_comp;
 				string key = StringBuilderManager.Instance.onStringBuilder(Prefs.PROPERTY_BUY_COMP, Singleton<GameDataLoad>.Instance.gameData.class_Level.ToString(), i.ToString());
@@ -1503,11 +1503,11 @@ public class Main_script : BCScene
 		}
 		else if (this.mVideo_Comp_type == "gold")
 		{
-			long num = this.oneGold_Plus();
-			this.UserDatadSave("gold", num * 100L, true);
+			long tapGold = this.oneGold_Plus();
+			this.UserDatadSave("gold", tapGold * 100L, true);
 			this.VideoBuff_btn_Icon(false);
-			string text = this.ChangeNumberToString(num * 100L);
-			string newValue = Language.VIDEO_CALLBACK_MENT[Strings.LANGUAGE_TYPE].Replace("#", text.ToString());
+			string rewardText = this.ChangeNumberToString(tapGold * 100L);
+			string newValue = Language.VIDEO_CALLBACK_MENT[Strings.LANGUAGE_TYPE].Replace("#", rewardText);
 			this.TostMessage(newValue);
 		}
 		Singleton<Achievement_script>.Instance.setVideoBonus();
@@ -1520,22 +1520,22 @@ public class Main_script : BCScene
 	/// </summary>
 	public void VideoBuff(int buffType)
 	{
-		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_TIME, buffType.ToString());
-		int num = Prefs.GetInt(var, 0);
-		if (num > this.NowTime() + 11000)
+		string videoTimeKey = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_TIME, buffType.ToString());
+		int endTime = Prefs.GetInt(videoTimeKey, 0);
+		if (endTime > this.NowTime() + 11000)
 		{
-			num = this.NowTime() + 900 + this.Buff_TimeUp(900);
+			endTime = this.NowTime() + 900 + this.Buff_TimeUp(900);
 		}
-		int num2 = num - Main_script.Instance.NowTime();
-		if (num2 < 0)
+		int remaining = endTime - Main_script.Instance.NowTime();
+		if (remaining < 0)
 		{
-			num2 = 0;
+			remaining = 0;
 		}
-		int @int = Main_script.Instance.NowTime() + 900 + this.Buff_TimeUp(900) + num2;
-		Prefs.SetInt(var, @int);
-		int int2 = this.NowTime() + 900;
-		string var2 = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_COOL_TIME, buffType.ToString());
-		Prefs.SetInt(var2, int2);
+		int newEndTime = Main_script.Instance.NowTime() + 900 + this.Buff_TimeUp(900) + remaining;
+		Prefs.SetInt(videoTimeKey, newEndTime);
+		int coolEndTime = this.NowTime() + 900;
+		string coolTimeKey = StringBuilderManager.Instance.onStringBuilder(Prefs.BUFF_ITEM_VIDEO_COOL_TIME, buffType.ToString());
+		Prefs.SetInt(coolTimeKey, coolEndTime);
 		this.BuffTime_reset();
 	}
 
@@ -1649,8 +1649,8 @@ public class Main_script : BCScene
 	public void TutorialProgress(int nextIndex)
 	{
 		this.mTutorial_Next_Index = nextIndex;
-		string text = Language.TUTORIAL_MENT[Strings.LANGUAGE_TYPE, nextIndex];
-		if (text.Equals("end"))
+		string ment = Language.TUTORIAL_MENT[Strings.LANGUAGE_TYPE, nextIndex];
+		if (ment.Equals("end"))
 		{
 			this.mTutorial_Fever = true;
 			InGame_script.Instance.characterSetting(false);
@@ -1659,7 +1659,7 @@ public class Main_script : BCScene
 			this.ob_tutorial_box.SetActive(false);
 			return;
 		}
-		if (text.Length == 0)
+		if (ment.Length == 0)
 		{
 			Vector3 localScale = this.ob_tutorial_box.transform.localScale;
 			if (localScale.x == 1f)
@@ -1677,7 +1677,7 @@ public class Main_script : BCScene
 			}
 		}
 		this.Label_tutorial_ment.text = Language.TUTORIAL_MENT[Strings.LANGUAGE_TYPE, nextIndex];
-		float[,] array = new float[,]
+		float[,] fingerPositions = new float[,]
 		{
 			{
 				0f,
@@ -1744,15 +1744,15 @@ public class Main_script : BCScene
 				0f
 			}
 		};
-		if (array[nextIndex, 0] == 0f)
+		if (fingerPositions[nextIndex, 0] == 0f)
 		{
 			this.ob_tutorial_finger.SetActive(false);
 		}
 		else
 		{
 			this.ob_tutorial_finger.SetActive(true);
-			this.ob_tutorial_finger.transform.localPosition = new Vector2(array[nextIndex, 0], array[nextIndex, 1]);
-			if (array[nextIndex, 1] == -415f)
+			this.ob_tutorial_finger.transform.localPosition = new Vector2(fingerPositions[nextIndex, 0], fingerPositions[nextIndex, 1]);
+			if (fingerPositions[nextIndex, 1] == -415f)
 			{
 				this.ob_tutorial_finger.transform.localRotation = Quaternion.Euler(0f, 0f, 120f);
 			}
@@ -1764,8 +1764,8 @@ public class Main_script : BCScene
 		// Steps 7 and 10 make a scripted purchase and then advance straight away.
 		if (nextIndex == 2)
 		{
-			GameObject gameObject = InGame_script.Instance.ob_non_worker.transform.GetChild(0).gameObject;
-			gameObject.GetComponent<prefab_character_script>().CharacterCheck("0_money");
+			GameObject worker = InGame_script.Instance.ob_non_worker.transform.GetChild(0).gameObject;
+			worker.GetComponent<prefab_character_script>().CharacterCheck("0_money");
 		}
 		else if (nextIndex == 7)
 		{
@@ -1811,8 +1811,8 @@ public class Main_script : BCScene
 		this.mProperty_share_popup = share_popup;
 		if (this.mShareType.Equals("property_share"))
 		{
-			string text = Language.TWITTER_SHARE_MENT[Strings.LANGUAGE_TYPE, 0].Replace("@", propertyName);
-			BecomeSNS.Instance.TwitterImageSend(text, this.sp_tiwtter_shar[Strings.LANGUAGE_TYPE]);
+			string ment = Language.TWITTER_SHARE_MENT[Strings.LANGUAGE_TYPE, 0].Replace("@", propertyName);
+			BecomeSNS.Instance.TwitterImageSend(ment, this.sp_tiwtter_shar[Strings.LANGUAGE_TYPE]);
 		}
 		else
 		{
@@ -1881,53 +1881,53 @@ public class Main_script : BCScene
 	/// </summary>
 	public void RestGold()
 	{
-		long num = this.oneGold_Plus();
-		int[] array = Main_script.WORK_TIME;
-		string var = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, "4");
-		bool equipment_buy = Singleton<GameDataLoad>.Instance.gameData.equipment_buy[var];
-		string var2 = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "2");
-		int num2 = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[var2];
-		string var3 = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "6");
-		int num3 = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[var3] + 1;
-		string var4 = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "7");
-		int num4 = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[var4];
-		string @string = Prefs.GetString(Prefs.RAST_TIME, string.Empty);
-		if (@string.Length != 0)
+		long tapGold = this.oneGold_Plus();
+		int[] workTime = Main_script.WORK_TIME;
+		string equipmentKey = StringBuilderManager.Instance.onStringBuilder(Prefs.EQUIPMENT_BUY, "4");
+		bool equipment_buy = Singleton<GameDataLoad>.Instance.gameData.equipment_buy[equipmentKey];
+		string intervalKey = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "2");
+		int intervalLevel = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[intervalKey];
+		string irregularKey = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "6");
+		int irregularWorkers = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[irregularKey] + 1;
+		string regularKey = StringBuilderManager.Instance.onStringBuilder(Prefs.REINFORCE_LEVEL, "7");
+		int regularWorkers = Singleton<GameDataLoad>.Instance.gameData.reinforce_list[regularKey];
+		string lastTime = Prefs.GetString(Prefs.RAST_TIME, string.Empty);
+		if (lastTime.Length != 0)
 		{
-			float num5 = 0f;
+			float interval = 0f;
 			if (equipment_buy)
 			{
-				num5 = (float)((float)array[num2] - 1f);
+				interval = workTime[intervalLevel] - 1f;
 			}
 			else
 			{
-				num5 = (float)array[num2];
+				interval = workTime[intervalLevel];
 			}
-			TimeSpan timeSpan = Singleton<TimeManager>.Instance.Now - DateTime.Parse(@string);
-			int num6 = (int)timeSpan.TotalSeconds;
-			float num7 = (float)num6 / num5;
-			int num8 = num3 + num4;
-			int num9 = num8 * (int)num7;
-			long num10 = num * (long)num9;
-			if (Singleton<GameDataLoad>.Instance.mGoldMax < Singleton<GameDataLoad>.Instance.gameData.gold + num10)
+			TimeSpan timeSpan = Singleton<TimeManager>.Instance.Now - DateTime.Parse(lastTime);
+			int seconds = (int)timeSpan.TotalSeconds;
+			float rounds = seconds / interval;
+			int workers = irregularWorkers + regularWorkers;
+			int drops = workers * (int)rounds;
+			long restGold = tapGold * drops;
+			if (Singleton<GameDataLoad>.Instance.mGoldMax < Singleton<GameDataLoad>.Instance.gameData.gold + restGold)
 			{
 				if (Singleton<GameDataLoad>.Instance.gameData.gold < Singleton<GameDataLoad>.Instance.mGoldMax)
 				{
-					num10 = Singleton<GameDataLoad>.Instance.mGoldMax - Singleton<GameDataLoad>.Instance.gameData.gold;
+					restGold = Singleton<GameDataLoad>.Instance.mGoldMax - Singleton<GameDataLoad>.Instance.gameData.gold;
 				}
 				else
 				{
-					num10 = 0L;
+					restGold = 0L;
 				}
 			}
 			// No offline popup is shown after returning from an offerwall, a video ad or a review,
 			// so an ad break does not count as idle time. The timestamp is still reset.
-			if (num10 > 0L && !this.mOfferwall && !this.mVideoAd && !this.mReview)
+			if (restGold > 0L && !this.mOfferwall && !this.mVideoAd && !this.mReview)
 			{
-				this.UserDatadSave("gold", num10, false);
+				this.UserDatadSave("gold", restGold, false);
 				GameObject popup = Singleton<Prefab_script>.Instance.prefab_rest_gold_popup;
-				GameObject gameObject = this.popupSetting(popup, true, false);
-				gameObject.GetComponent<Rest_gold_popup>().PopupSetting(num10);
+				GameObject restGoldPopup = this.popupSetting(popup, true, false);
+				restGoldPopup.GetComponent<Rest_gold_popup>().PopupSetting(restGold);
 			}
 			string now = Singleton<TimeManager>.Instance.Now.ToString();
 			Prefs.SetString(Prefs.RAST_TIME, now);
@@ -2200,8 +2200,8 @@ public class Main_script : BCScene
         yield return new WaitForSeconds(1f);
 		if (productId.Contains("tierglobal_helper"))
 		{
-			string text = BCSceneManager.Instance.SceneName();
-			if (text == "InGameScene")
+			string sceneName = BCSceneManager.Instance.SceneName();
+			if (sceneName == "InGameScene")
 			{
 				InGame_script.Instance.mOneGold = Main_script.Instance.oneGold_Plus();
 				InGame_script.Instance.characterSetting(true);
@@ -2214,8 +2214,8 @@ public class Main_script : BCScene
 		}
 		else if (productId.Contains("tierglobal_pak"))
 		{
-			string text2 = BCSceneManager.Instance.SceneName();
-			if (text2 == "InGameScene")
+			string sceneName = BCSceneManager.Instance.SceneName();
+			if (sceneName == "InGameScene")
 			{
 				InGame_script.Instance.characterSetting(true);
 				InGame_script.Instance.reinforceListSetting();
@@ -2231,8 +2231,8 @@ public class Main_script : BCScene
 			{
 				this.StudyPointReplash();
 				this.StudyUpPointCheck();
-				string text3 = BCSceneManager.Instance.SceneName();
-				if (text3 == "StudyScene")
+				string sceneName = BCSceneManager.Instance.SceneName();
+				if (sceneName == "StudyScene")
 				{
 					Study_script.Instance.studyPointText();
 					Study_script.Instance.studyListSetting();
@@ -2242,11 +2242,11 @@ public class Main_script : BCScene
 			{
 				for (int i = 0; i < 6; i++)
 				{
-					string text4 = BCSceneManager.Instance.SceneName();
-					if (text4 == "EquipmentScene")
+					string sceneName = BCSceneManager.Instance.SceneName();
+					if (sceneName == "EquipmentScene")
 					{
-						GameObject gameObject = Equipment_script.Instance.Grid_item.transform.GetChild(i).gameObject;
-						gameObject.GetComponent<prefab_equipment_list>().BtnReplash();
+						GameObject equipmentRow = Equipment_script.Instance.Grid_item.transform.GetChild(i).gameObject;
+						equipmentRow.GetComponent<prefab_equipment_list>().BtnReplash();
 						Equipment_script.Instance.ListSetting();
 					}
 				}
@@ -2267,10 +2267,10 @@ public class Main_script : BCScene
 	/// </summary>
 	public void AdjustEvent(string _itemName, int type)
 	{
-		string text = string.Empty;
+		string eventToken = string.Empty;
 		if (_itemName.Contains("황금장비"))
 		{
-			string[] array = new string[]
+			string[] tokens = new string[]
 			{
 				"ADJUST_EVENT_TOKEN_GOLD_EQUIPMENT_0",
 				"ADJUST_EVENT_TOKEN_GOLD_EQUIPMENT_1",
@@ -2279,11 +2279,11 @@ public class Main_script : BCScene
 				"ADJUST_EVENT_TOKEN_GOLD_EQUIPMENT_4",
 				"ADJUST_EVENT_TOKEN_GOLD_EQUIPMENT_5"
 			};
-			text = array[type];
+			eventToken = tokens[type];
 		}
 		else if (_itemName.Contains("조력자"))
 		{
-			string[] array2 = new string[]
+			string[] tokens = new string[]
 			{
 				"ADJUST_EVENT_TOKEN_HELPER_ITEM_0",
 				"ADJUST_EVENT_TOKEN_HELPER_ITEM_1",
@@ -2291,21 +2291,21 @@ public class Main_script : BCScene
 				"ADJUST_EVENT_TOKEN_HELPER_ITEM_3",
 				"ADJUST_EVENT_TOKEN_HELPER_ITEM_4"
 			};
-			text = array2[type];
+			eventToken = tokens[type];
 		}
 		else if (_itemName.Contains("버프"))
 		{
-			string[] array3 = new string[]
+			string[] tokens = new string[]
 			{
 				"ADJUST_EVENT_TOKEN_BUFF_0",
 				"ADJUST_EVENT_TOKEN_BUFF_1",
 				"ADJUST_EVENT_TOKEN_BUFF_2"
 			};
-			text = array3[type];
+			eventToken = tokens[type];
 		}
 		else if (_itemName.Contains("클래스"))
 		{
-			string[] array4 = new string[]
+			string[] tokens = new string[]
 			{
 				"ADJUST_EVENT_TOKEN_CLASS_0",
 				"ADJUST_EVENT_TOKEN_CLASS_1",
@@ -2317,11 +2317,11 @@ public class Main_script : BCScene
 				"ADJUST_EVENT_TOKEN_CLASS_7",
 				"ADJUST_EVENT_TOKEN_CLASS_8"
 			};
-			text = array4[type];
+			eventToken = tokens[type];
 		}
 		else if (_itemName.Contains("공부포인트"))
 		{
-			string[] array5 = new string[]
+			string[] tokens = new string[]
 			{
 				"ADJUST_EVENT_TOKEN_STUDY_POINT_0",
 				"ADJUST_EVENT_TOKEN_STUDY_POINT_1",
@@ -2333,11 +2333,11 @@ public class Main_script : BCScene
 				"ADJUST_EVENT_TOKEN_STUDY_POINT_7",
 				"ADJUST_EVENT_TOKEN_STUDY_POINT_8"
 			};
-			text = array5[type];
+			eventToken = tokens[type];
 		}
 		else if (_itemName.Contains("정규직"))
 		{
-			string[] array6 = new string[]
+			string[] tokens = new string[]
 			{
 				string.Empty,
 				string.Empty,
@@ -2346,9 +2346,9 @@ public class Main_script : BCScene
 				string.Empty,
 				string.Empty
 			};
-			text = array6[type];
+			eventToken = tokens[type];
 		}
-		com.adjust.sdk.AdjustEvent adjustEvent = new com.adjust.sdk.AdjustEvent(text);
+		com.adjust.sdk.AdjustEvent adjustEvent = new com.adjust.sdk.AdjustEvent(eventToken);
 		com.adjust.sdk.Adjust.trackEvent(adjustEvent);
 	}
 
