@@ -317,7 +317,7 @@ public class Achievement_popup : BCLayer
 					clear = false;
 				}
 			}else{
-				if(classe_num == 30)
+				if(classe_num == (int)Achievement_max.ACHIEVEMENT_MAX)
 				{
 					clear = true;
 				}

@@ -41,7 +41,7 @@ public class Achievement_script : SA.Pattern.Singleton<Achievement_script> {
 			Prefs.SetInt(Prefs.BOUNS_ACHIEVEMENT_VIDEO, 0);
 			Prefs.SetBool(Prefs.BOUNS_FREE_CLEAR,false);
 			Prefs.SetBool(Prefs.BOUNS_VIDEO_CLEAR, false);
-			for (int i = 0; i < 5; i++) {
+			for (int i = 0; i < (int)Day.MAX; i++) {
 				string key_s_r = StringBuilderManager.Instance.onStringBuilder(Prefs.DAY_ACHI_COMP, mAchiName[i]);
 				Prefs.SetBool(key_s_r, false);
 				string key_string_r = StringBuilderManager.Instance.onStringBuilder(Prefs.DAY_ACHI_POPUP, mAchiName[i]);
@@ -49,7 +49,7 @@ public class Achievement_script : SA.Pattern.Singleton<Achievement_script> {
 			}
 		}
 		// The in-memory flags are loaded after any reset so they start false on a new day.
-		for (int i = 0; i < 5; i++) {
+		for (int i = 0; i < (int)Day.MAX; i++) {
 			string key_s_r = StringBuilderManager.Instance.onStringBuilder(Prefs.DAY_ACHI_POPUP, mAchiName[i]);
 			mDayClearPopup[i] = Prefs.GetBool(key_s_r, false);
 			string key_string_r = StringBuilderManager.Instance.onStringBuilder(Prefs.DAY_ACHI_COMP, mAchiName[i]);

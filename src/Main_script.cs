@@ -232,7 +232,6 @@ public class Main_script : BCScene
 	{
         yield return new WaitForSeconds(0.1f);
 		Singleton<GameDataLoad>.Instance.DataSeverSave(false);
-        yield break;
 	}
 
 	/// <summary>
@@ -616,7 +615,6 @@ public class Main_script : BCScene
 	{
 		yield return new WaitForSeconds(3f);
 		TweenScript.Instance.setTweenScaleDown(this.sp_classeUp_ment_box, 0f, 0.5f);
-		yield break;
 	}
 
 	/// <summary>
@@ -712,7 +710,6 @@ public class Main_script : BCScene
 	{
 		yield return new WaitForSeconds(5f);
 		TweenScript.Instance.setTweenScaleDown(this.sp_buff_time_box, 0f, 0.5f);
-		yield break;
 	}
 
 	/// <summary>
@@ -798,7 +795,6 @@ public class Main_script : BCScene
 		yield return new WaitForSeconds(0.7f);
 		this.fade_in_out = false;
 		this.mClick_lock = false;
-		yield break;
 	}
 
 	/// <summary>
@@ -1290,7 +1286,6 @@ public class Main_script : BCScene
 		yield return new WaitForSeconds(0.7f);
 		UnityEngine.Object.Destroy(this.sp_tost_box.GetComponent<TweenAlpha>());
 		this.sp_tost_box.SetActive(false);
-		yield break;
 	}
 
 	public void NextUserLevelUpGold()
@@ -1511,7 +1506,6 @@ public class Main_script : BCScene
 			this.TostMessage(newValue);
 		}
 		Singleton<Achievement_script>.Instance.setVideoBonus();
-		yield break;
 	}
 
 	/// <summary>
@@ -1572,7 +1566,6 @@ public class Main_script : BCScene
 		this.btn_video_buff.SetActive(false);
 		this.ob_video_buff_icon1.GetComponent<Animator>().enabled = false;
 		this.ob_video_buff_icon2.transform.localPosition = new Vector3(0f, 0f, 0f);
-		yield break;
 	}
 
 	/// <summary>
@@ -1611,7 +1604,6 @@ public class Main_script : BCScene
 		this.btn_free_jewel.SetActive(false);
 		this.ob_free_jewel_icon1.GetComponent<Animator>().enabled = false;
 		this.ob_free_jewel_icon2.transform.localPosition = new Vector3(0f, 0f, 0f);
-		yield break;
 	}
 
 	public int getTutorialNextIndex()
@@ -1638,7 +1630,6 @@ public class Main_script : BCScene
 	{
 		yield return new WaitForSeconds(1f);
 		this.btn_tutorial_next.enabled = true;
-		yield break;
 	}
 
 	/// <summary>
@@ -1964,7 +1955,6 @@ public class Main_script : BCScene
 	{
 		yield return new WaitForSeconds(0.3f);
 		this.RestGold();
-		yield break;
 	}
 
 	public void adbrixStats(string type, string name)
@@ -2019,7 +2009,6 @@ public class Main_script : BCScene
 		}
 		this.FreeJewelIcon(false);
 		Singleton<GameDataLoad>.Instance.DataSeverSave(false);
-		yield break;
 	}
 
     /// <summary>
@@ -2258,7 +2247,6 @@ public class Main_script : BCScene
 		}
 		Singleton<GameDataLoad>.Instance.DataSeverSave(false);
 		Main_script.Instance.adbrixStats("inApp", productId);
-		yield break;
 	}
 
 	/// <summary>
