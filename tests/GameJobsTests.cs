@@ -5,11 +5,11 @@ using UnityEngine;
 using Xunit;
 using static Play;
 
-/// <summary>Jobs 1 to 25: the game played through the host's scenes, one short test a job.</summary>
+/// <summary>The game played through the host's scenes, one short test for each thing it offers.</summary>
 public class GameJobsTests
 {
 	[Fact]
-	public void Job01_StartUp_PermissionScreenThenTitleWithSyncedTimeAndLanguage()
+	public void StartUp_PermissionScreenThenTitleWithSyncedTimeAndLanguage()
 	{
 		Boot(permission: false, setup: () => Prefs.SetLong(Prefs.JEWEL, 7));
 		Until(() => Shown("ob_acess"));
@@ -28,7 +28,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job01_TimeServerDown_NetworkPopupQuits()
+	public void TimeServerDown_NetworkPopupQuits()
 	{
 		Boot(serverUp: false);
 		Assert.True(Shown("prefab_network_popup(Clone)"));
@@ -37,7 +37,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job02_Title_StartCouponFacebookAndTestAd()
+	public void Title_StartCouponFacebookAndTestAd()
 	{
 		Boot();
 		int shows = GoogleMobileAds.Api.InterstitialAd.Shows;
@@ -55,7 +55,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job03_Tutorial_StoryThenStepsWithScriptedBuysThenEndForGood()
+	public void Tutorial_StoryThenStepsWithScriptedBuysThenEndForGood()
 	{
 		Boot();
 		Tap("btn_start");
@@ -75,7 +75,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job04_EarningGold_WorkerDropsMoneyATapCollectsUpToTheCap()
+	public void EarningGold_WorkerDropsMoneyATapCollectsUpToTheCap()
 	{
 		InGame(() => Prefs.SetLong(Prefs.GOLD, 480));
 		Wait(13.2f);
@@ -96,7 +96,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job05_TreasureBox_TapPaysAJewelAndCounts()
+	public void TreasureBox_TapPaysAJewelAndCounts()
 	{
 		InGame(() =>
 		{
@@ -114,7 +114,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job06_Reinforce_PopupConfirmRaisesLevelAndTakesGold_LackToastAndJewelLackPopup()
+	public void Reinforce_PopupConfirmRaisesLevelAndTakesGold_LackToastAndJewelLackPopup()
 	{
 		InGame(() => Prefs.SetLong(Prefs.GOLD, 500));
 		Tap("btn_reinforce0");
@@ -139,7 +139,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job07_FeverTime_VideoThenGoldPastTheCapAndCounted()
+	public void FeverTime_VideoThenGoldPastTheCapAndCounted()
 	{
 		InGame(() => Prefs.SetLong(Prefs.GOLD, 500));
 		InGame_script.Instance.FeverPopup();
@@ -160,7 +160,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job08_UserLevel_AccruedGoldRaisesLevelWithStudyPoints()
+	public void UserLevel_AccruedGoldRaisesLevelWithStudyPoints()
 	{
 		InGame(() => Prefs.SetLong(Prefs.LEVEL_UP_ACCRUE_GOLD, 95));
 		Wait(13.2f);
@@ -176,7 +176,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job09_ClassUp_TheEighthPropertyOpensThePopupOnReturnToTheGame()
+	public void ClassUp_TheEighthPropertyOpensThePopupOnReturnToTheGame()
 	{
 		InGame(() =>
 		{
@@ -212,7 +212,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job10_Property_BuyWithDiscountShareAndWarnings()
+	public void Property_BuyWithDiscountShareAndWarnings()
 	{
 		InGame(() => { Prefs.SetLong(Prefs.GOLD, 2000); Prefs.SetInt(Prefs.STUDY_ABILITY_LEVEL + "1", 5); });
 		Tab(1, "PropertyScene");
@@ -239,7 +239,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job10_Property_ClassStoryPlaysOnceItsBluffIsReached()
+	public void Property_ClassStoryPlaysOnceItsBluffIsReached()
 	{
 		InGame(() =>
 		{
@@ -263,7 +263,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job11_Study_ChooseUpgradeLackAndPointBuy()
+	public void Study_ChooseUpgradeLackAndPointBuy()
 	{
 		InGame(() => { Prefs.SetInt(Prefs.STUDY_POINT_NUMBER, 4); Prefs.SetLong(Prefs.JEWEL, 1000); });
 		Tab(2, "StudyScene");
@@ -287,7 +287,7 @@ public class GameJobsTests
 	static string Host_Slide(string name, float value) => Example.Host.Slide(name, value);
 
 	[Fact]
-	public void Job12_Equipment_WarningThenBuyMarksRowHidesPackageAndChangesSkin()
+	public void Equipment_WarningThenBuyMarksRowHidesPackageAndChangesSkin()
 	{
 		InGame(() => Prefs.SetLong(Prefs.JEWEL, 600));
 		Tab(3, "EquipmentScene");
@@ -307,7 +307,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job13_Shop_HelperBuffsInAppAndFreeJewels()
+	public void Shop_HelperBuffsInAppAndFreeJewels()
 	{
 		InGame(() => Prefs.SetLong(Prefs.JEWEL, 600));
 		Tap("btn_tap4");
@@ -334,7 +334,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job14_Buffs_TimersInTheRowAndStudyAbilityTwoLengthensThem()
+	public void Buffs_TimersInTheRowAndStudyAbilityTwoLengthensThem()
 	{
 		InGame(() =>
 		{
@@ -358,7 +358,7 @@ public class GameJobsTests
 	static int Main_script_NowTime() => (int)new TimeSpan(DateTime.Now.DayOfYear, DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second).TotalSeconds;
 
 	[Fact]
-	public void Job15_Achievements_DailyGaugeClaimOnceAndCompletionBox()
+	public void Achievements_DailyGaugeClaimOnceAndCompletionBox()
 	{
 		InGame(() => Prefs.SetLong(Prefs.DAY_PICK_UP, 999));
 		Wait(13.2f);
@@ -376,7 +376,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job16_Settings_VolumeKeptProfileAndTwitterShareOnce()
+	public void Settings_VolumeKeptProfileAndTwitterShareOnce()
 	{
 		InGame(() => Prefs.SetBool(Prefs.PROPERTY_BUY_COMP + "01", true));
 		Tap("btn_set");
@@ -404,7 +404,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job17_Coupon_ServerCodePaysOnce_ShortUnknownPlaceholderAndServerDown()
+	public void Coupon_ServerCodePaysOnce_ShortUnknownPlaceholderAndServerDown()
 	{
 		Boot();
 		Tap("btn_coupon");
@@ -439,7 +439,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job18_CloudSave_UploadThenLoadOnAnotherDataFolder()
+	public void CloudSave_UploadThenLoadOnAnotherDataFolder()
 	{
 		InGame(() => Prefs.SetLong(Prefs.GOLD, 321));
 		Tap("btn_set");
@@ -463,7 +463,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job19_OfflineGold_PaidOnStartAndOnResume()
+	public void OfflineGold_PaidOnStartAndOnResume()
 	{
 		InGame(() => { Prefs.SetInt(Prefs.REINFORCE_LEVEL + "0", 1); Prefs.SetString(Prefs.RAST_TIME, DateTime.Now.AddSeconds(-131).ToString()); });
 		Assert.Equal(100, Save.gold);
@@ -484,7 +484,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job20_VideoReward_IconAfterPlayPaysAHundredOneGold_FailToasts()
+	public void VideoReward_IconAfterPlayPaysAHundredOneGold_FailToasts()
 	{
 		InGame();
 		WaitFor(() => Shown("btn_video_buff"), 400f);
@@ -504,7 +504,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job21_TimeEvents_PaidOnceWithToastThenConfirmed()
+	public void TimeEvents_PaidOnceWithToastThenConfirmed()
 	{
 		Boot(setup: () => PlayerPrefs.SetString("BecomeUserID", EventUser));
 		Until(() => Save.jewel == 30 && Save.gold == 5000);
@@ -532,7 +532,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job22_InAppGrants_EachProductLine()
+	public void InAppGrants_EachProductLine()
 	{
 		InGame();
 		void Buy(string id) { BecomeInappManager.CompleteForTest(new BecomeInappManager.Product { product_id = id, product_cost = 1000 }); Wait(1.5f); }
@@ -555,7 +555,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job23_Review_AskedAfterAPromotionConfirmOpensTheMarketAndIsNotShownAgain()
+	public void Review_AskedAfterAPromotionConfirmOpensTheMarketAndIsNotShownAgain()
 	{
 		InGame(() => { for (int i = 0; i < 8; i++) { Prefs.SetBool(Prefs.PROPERTY_BUY_COMP + "0" + i, true); Prefs.SetBool(Prefs.PROPERTY_BUY_COMP + "1" + i, true); } });
 		Tap("ob_preferment");
@@ -571,7 +571,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job24_Navigation_TabsReplaceBackPopsAndExitsAtTheTitle()
+	public void Navigation_TabsReplaceBackPopsAndExitsAtTheTitle()
 	{
 		InGame();
 		Tab(1, "PropertyScene");
@@ -600,7 +600,7 @@ public class GameJobsTests
 	}
 
 	[Fact]
-	public void Job25_Language_EachSystemLanguagePicksIndexSuffixAndData()
+	public void Language_EachSystemLanguagePicksIndexSuffixAndData()
 	{
 		var langs = new[] { ("ko", 0, "", "주식 1"), ("en", 1, "_ENG", "Stock 1"), ("ja", 2, "_JPN", "株 1"), ("zh_TW", 3, "_TW", "股票 1"),
 			("zh_CN", 4, "_CHI", "股份 1"), ("fr", 5, "_FR", "Actions 1"), ("de", 6, "_DEU", "Aktien 1"), ("es", 7, "_ESP", "Valores 1") };

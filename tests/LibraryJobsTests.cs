@@ -8,11 +8,11 @@ using UnityEngine;
 using Xunit;
 using static Play;
 
-/// <summary>Jobs 26 to 30: the libraries through their samples and public calls.</summary>
+/// <summary>The libraries through their samples and public calls.</summary>
 public class LibraryJobsTests
 {
 	[Fact]
-	public void Job26_BC21ADLib_SampleButtonsShowCachedAdsCallTheCloseDelegateAndStopWhenAdFree()
+	public void BC21ADLib_SampleButtonsShowCachedAdsCallTheCloseDelegateAndStopWhenAdFree()
 	{
 		Boot(scene: "BC21ADLibSample");
 		Until(() => Shown("front"));
@@ -47,7 +47,7 @@ public class LibraryJobsTests
 	}
 
 	[Fact]
-	public void Job27_BecomeParseServer_SaveLoadExistChangeAndTheIdMapAcrossARestart()
+	public void BecomeParseServer_SaveLoadExistChangeAndTheIdMapAcrossARestart()
 	{
 		Boot(scene: "BecomeParseServerSample");
 		string found = null;
@@ -106,7 +106,7 @@ public class LibraryJobsTests
 	}
 
 	[Fact]
-	public void Job28_Day7GlobalADManager_BannerInterstitialRewardedVideoAndAdFree()
+	public void Day7GlobalADManager_BannerInterstitialRewardedVideoAndAdFree()
 	{
 		Boot(permission: false);
 		Wait(0.2f);
@@ -137,7 +137,7 @@ public class LibraryJobsTests
 	}
 
 	[Fact]
-	public void Job29_Tapjoy_SceneLoadsAndUnloadsReportedOncePerProcess()
+	public void Tapjoy_SceneLoadsAndUnloadsReportedOncePerProcess()
 	{
 		Boot();
 		InGame();
@@ -153,7 +153,7 @@ public class LibraryJobsTests
 	static int SceneManager_Count() => UnityEngine.SceneManagement.SceneManager.sceneCount;
 
 	[Fact]
-	public void Job30_AdjustScript_ProductGachaStoryAndItemTrackTheirTokens()
+	public void AdjustScript_ProductGachaStoryAndItemTrackTheirTokens()
 	{
 		Boot(scene: "AdjustScriptSample");
 		Example.Host.Type("Input_value", "ilzzin2_gold_5500");
