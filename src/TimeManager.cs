@@ -43,8 +43,7 @@ public class TimeManager : Singleton<TimeManager> {
 
 	void OnApplicationPause(bool pause) 
 	{		
-		bool runInBG = pause;
-		if(runInBG)
+		if(pause)
 		{
 			mIsBackground = true;
 			mIsSuccess = false;		
