@@ -53,12 +53,12 @@ public class Main_script : BCScene
 		this.Test = false;
 		Main_script.Instance = this;
 		this.ob_InGame.SetActive(false);
-		BecomeParseServer.dataLoadSuccess = new BecomeParseServer.parseDelegate(this.LoadDataCallBackSuccess);
-		BecomeParseServer.dataLoadNotFound = new BecomeParseServer.parseDelegate(this.LoadDataCallBackNotFound);
-		BecomeParseServer.dataLoadFail = new BecomeParseServer.parseDelegate(this.LoadDataCallBackFail);
-		BCSceneManager.Instance.SceneChageStart += new Action<string>(this.SceneChangeStart);
-		BCSceneManager.Instance.SceneChageEnd += new Action<string>(this.SceneChangeEnd);
-		BCSceneManager.Instance.Exit += new Action(this.Exit);
+		BecomeParseServer.dataLoadSuccess = this.LoadDataCallBackSuccess;
+		BecomeParseServer.dataLoadNotFound = this.LoadDataCallBackNotFound;
+		BecomeParseServer.dataLoadFail = this.LoadDataCallBackFail;
+		BCSceneManager.Instance.SceneChageStart += this.SceneChangeStart;
+		BCSceneManager.Instance.SceneChageEnd += this.SceneChangeEnd;
+		BCSceneManager.Instance.Exit += this.Exit;
 		BCSceneManager.Instance.resourceAutoUnLoad = true;
 		// The English defaults cover every system language not listed in the switch.
 		Strings.LANGUAGE_TYPE = 1;
@@ -129,22 +129,22 @@ public class Main_script : BCScene
 	/// </summary>
 	private void OnEnable()
 	{
-		BecomeSNS.TwitterPostFinished += new Action(this.TwitterShareSuccess);
-		Day7GlobalADManager.Instance.Day7VideoAdFinished += new Action(this.VideoAdViewCallBack);
-		BecomeVideoAds.BecomeVideoAds_Fail += new Action(this.VideoAdView_Fail);
-		BecomeOfferwallAds.Event_OfferwallSuccess += new Action<int>(this.OfferwallSuccess);
-		BecomeInappManager.PurchaseSucceedEvent += new Action<BecomeInappManager.Product>(this.InAppSuccess);
-		Singleton<TimeEventManager>.Instance.OnHasEvent += new Action<DataServerEvent>(this.TimeEventCallBack);
+		BecomeSNS.TwitterPostFinished += this.TwitterShareSuccess;
+		Day7GlobalADManager.Instance.Day7VideoAdFinished += this.VideoAdViewCallBack;
+		BecomeVideoAds.BecomeVideoAds_Fail += this.VideoAdView_Fail;
+		BecomeOfferwallAds.Event_OfferwallSuccess += this.OfferwallSuccess;
+		BecomeInappManager.PurchaseSucceedEvent += this.InAppSuccess;
+		Singleton<TimeEventManager>.Instance.OnHasEvent += this.TimeEventCallBack;
 	}
 
 	private void OnDisable()
 	{
-		BecomeSNS.TwitterPostFinished -= new Action(this.TwitterShareSuccess);
-		Day7GlobalADManager.Instance.Day7VideoAdFinished -= new Action(this.VideoAdViewCallBack);
-		BecomeVideoAds.BecomeVideoAds_Fail -= new Action(this.VideoAdView_Fail);
-		BecomeOfferwallAds.Event_OfferwallSuccess -= new Action<int>(this.OfferwallSuccess);
-		BecomeInappManager.PurchaseSucceedEvent -= new Action<BecomeInappManager.Product>(this.InAppSuccess);
-		Singleton<TimeEventManager>.Instance.OnHasEvent -= new Action<DataServerEvent>(this.TimeEventCallBack);
+		BecomeSNS.TwitterPostFinished -= this.TwitterShareSuccess;
+		Day7GlobalADManager.Instance.Day7VideoAdFinished -= this.VideoAdViewCallBack;
+		BecomeVideoAds.BecomeVideoAds_Fail -= this.VideoAdView_Fail;
+		BecomeOfferwallAds.Event_OfferwallSuccess -= this.OfferwallSuccess;
+		BecomeInappManager.PurchaseSucceedEvent -= this.InAppSuccess;
+		Singleton<TimeEventManager>.Instance.OnHasEvent -= this.TimeEventCallBack;
 	}
 
 	/// <summary>
@@ -1222,8 +1222,8 @@ public class Main_script : BCScene
 		this.ob_classeUp_gauge_bar.GetComponent<UISlider>().value = gauge;
 		// In CLASS_UP_TERMS_MENT, "#" is replaced with the next class number and "@" with the
 		// bought count.
-		string newValue = Language.CLASS_UP_TERMS_MENT[Strings.LANGUAGE_TYPE].Replace("#", nextClass.ToString());
-		string ment = newValue.Replace("@", boughtCount.ToString());
+		string classMent = Language.CLASS_UP_TERMS_MENT[Strings.LANGUAGE_TYPE].Replace("#", nextClass.ToString());
+		string ment = classMent.Replace("@", boughtCount.ToString());
 		GameObject mentLabel = this.sp_classeUp_ment_box.transform.FindChild("Label").gameObject;
 		mentLabel.GetComponent<UILabel>().text = ment;
 		string sceneName = BCSceneManager.Instance.SceneName();
@@ -1502,8 +1502,8 @@ public class Main_script : BCScene
 			this.UserDatadSave("gold", tapGold * 100L, true);
 			this.VideoBuff_btn_Icon(false);
 			string rewardText = this.ChangeNumberToString(tapGold * 100L);
-			string newValue = Language.VIDEO_CALLBACK_MENT[Strings.LANGUAGE_TYPE].Replace("#", rewardText);
-			this.TostMessage(newValue);
+			string rewardMessage = Language.VIDEO_CALLBACK_MENT[Strings.LANGUAGE_TYPE].Replace("#", rewardText);
+			this.TostMessage(rewardMessage);
 		}
 		Singleton<Achievement_script>.Instance.setVideoBonus();
 	}
@@ -1660,8 +1660,8 @@ public class Main_script : BCScene
 		}
 		else
 		{
-			Vector3 localScale2 = this.ob_tutorial_box.transform.localScale;
-			if (localScale2.x == 0f)
+			Vector3 localScale = this.ob_tutorial_box.transform.localScale;
+			if (localScale.x == 0f)
 			{
 				this.ob_tutorial_box.SetActive(true);
 				TweenScript.Instance.setTweenScaleUp(this.ob_tutorial_box, 0f, 0.4f);
