@@ -184,7 +184,7 @@ public class Achievement_script : SA.Pattern.Singleton<Achievement_script> {
 		// A sum past the cap is saved as the cap, so the last step can still be reached; a sum past
 		// the 9e18 limit is not saved, so the total never grows past a long's range.
 		if(uplus_data > max_data) uplus_data = max_data;
-		if(uplus_data <= max_data && uplus_data < 9000000000000000000){
+		if(uplus_data < 9000000000000000000){
 			SA.Pattern.Singleton<GameDataLoad>.Instance.Accrue_achievement_Save(key_s, uplus_data);
 			AccrueAchievementCheck(type);
 		}
